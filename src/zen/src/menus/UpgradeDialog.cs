@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace zen.src.menus {
+    public partial class UpgradeDialog : DialogRenderer {
+        private string upgradeURL => string.Empty;
+
+        public void Ok() {
+            // Coroutine runs on this component, stopping if its GameObject deactivates.
+            base.StartCoroutine(this.redirect());
+        }
+    }
+}

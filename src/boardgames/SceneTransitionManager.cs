@@ -47,6 +47,22 @@ namespace boardgames
             return *(bool*) IL2CPP.il2cpp_object_unbox(ret);
         }
         
+        /// <summary>
+        /// Shows or hides the curtain between scenes. The native iterator runs the transition; a
+        /// caller steps it as a coroutine.
+        /// </summary>
+        public unsafe Il2CppSystem.Collections.IEnumerator Transition(System.Boolean visible)
+        {
+            System.IntPtr obj0 = default(System.IntPtr);
+            System.IntPtr* param = stackalloc System.IntPtr[1];
+            param[0] = (System.IntPtr) (&visible);
+            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Transition_Public_IEnumerator_Boolean_0, Pointer, (void**) param, out obj0);
+            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            Il2CppSystem.Collections.IEnumerator obj1; if (ret == IntPtr.Zero) obj1 = null;
+            else obj1 = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ret);
+            return obj1;
+        }
+        
         [CallerCount(233)]
         [CachedScanResults(RefRangeStart = 357467, RefRangeEnd = 357700, XrefRangeStart = 357467, XrefRangeEnd = 357700, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe SceneTransitionManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneTransitionManager>.NativeClassPtr))

@@ -69,7 +69,7 @@ public class DynamicLoader<T> : MonoBehaviour where T : UnityEngine.Object
 		// The chained call has already allocated the native object, and this runs its native
 		// constructor on it. A native exception is rethrown as a managed one.
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(DynamicLoader<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(DynamicLoader<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, this.Pointer, null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -80,7 +80,7 @@ public class DynamicLoader<T> : MonoBehaviour where T : UnityEngine.Object
 		IntPtr exception = IntPtr.Zero;
 		// The lookup is made on the instance, so a derived native type's override, such as the
 		// GameObject loader's, is the one invoked.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_loadDynamicAsset_Protected_Virtual_New_Void_0), this.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_loadDynamicAsset_Protected_Virtual_New_Void_0), this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -89,7 +89,7 @@ public class DynamicLoader<T> : MonoBehaviour where T : UnityEngine.Object
 	public virtual unsafe void unloadDynamicAsset()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_unloadDynamicAsset_Protected_Virtual_New_Void_0), this.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_unloadDynamicAsset_Protected_Virtual_New_Void_0), this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -99,7 +99,7 @@ public class DynamicLoader<T> : MonoBehaviour where T : UnityEngine.Object
 		IntPtr exception = IntPtr.Zero;
 		// Unity lifecycle message, forwarded so that the native Awake of the actual runtime type
 		// runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), this.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -107,7 +107,7 @@ public class DynamicLoader<T> : MonoBehaviour where T : UnityEngine.Object
 	public virtual unsafe void OnDestroy()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), this.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, DynamicLoader<T>.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0), this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

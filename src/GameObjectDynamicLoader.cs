@@ -54,7 +54,7 @@ public class GameObjectDynamicLoader : DynamicLoader<GameObject>
 	public unsafe GameObjectDynamicLoader() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameObjectDynamicLoader>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(GameObjectDynamicLoader.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(GameObjectDynamicLoader.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -65,7 +65,7 @@ public class GameObjectDynamicLoader : DynamicLoader<GameObject>
 		IntPtr exception = IntPtr.Zero;
 		// The method is resolved against this instance so a native override runs. A native
 		// exception comes back through the out pointer and is rethrown here.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, GameObjectDynamicLoader.NativeMethodInfoPtr_loadDynamicAsset_Protected_Virtual_Void_0), this.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, GameObjectDynamicLoader.NativeMethodInfoPtr_loadDynamicAsset_Protected_Virtual_Void_0), this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -74,7 +74,7 @@ public class GameObjectDynamicLoader : DynamicLoader<GameObject>
 	public unsafe override void unloadDynamicAsset()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, GameObjectDynamicLoader.NativeMethodInfoPtr_unloadDynamicAsset_Protected_Virtual_Void_0), this.Pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, GameObjectDynamicLoader.NativeMethodInfoPtr_unloadDynamicAsset_Protected_Virtual_Void_0), this.Pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -30,4 +30,11 @@ public class MatchEndModel : VersionedModel
     public Nullable<Outcomes> outcome;
     public static string CRASH;
     public ulong outcomeVersion;
+
+    /// <summary>
+    /// Wraps an existing native model, as MatchModel.MatchEnd reads it.
+    /// </summary>
+    public MatchEndModel(IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -32,7 +32,7 @@ namespace lotus
 			IntPtr exc = IntPtr.Zero;
 			// The native exception is returned through exc and not thrown. The next line rethrows
 			// it on the managed side.
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_Init_Public_Void_AnimatedToggleGroup_0, intPtr, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_Init_Public_Void_AnimatedToggleGroup_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -47,7 +47,7 @@ namespace lotus
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_UnityEngine_EventSystems_IPointerClickHandler_OnPointerClick_Private_Virtual_Final_New_Void_PointerEventData_0, intPtr, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_UnityEngine_EventSystems_IPointerClickHandler_OnPointerClick_Private_Virtual_Final_New_Void_PointerEventData_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -59,7 +59,7 @@ namespace lotus
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_UnityEngine_EventSystems_IPointerDownHandler_OnPointerDown_Private_Virtual_Final_New_Void_PointerEventData_0, intPtr, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_UnityEngine_EventSystems_IPointerDownHandler_OnPointerDown_Private_Virtual_Final_New_Void_PointerEventData_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -71,7 +71,7 @@ namespace lotus
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_UnityEngine_EventSystems_IPointerUpHandler_OnPointerUp_Private_Virtual_Final_New_Void_PointerEventData_0, intPtr, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr_UnityEngine_EventSystems_IPointerUpHandler_OnPointerUp_Private_Virtual_Final_New_Void_PointerEventData_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -80,7 +80,7 @@ namespace lotus
 		public unsafe AnimatedToggle() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatedToggle>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggle.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

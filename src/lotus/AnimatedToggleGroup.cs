@@ -20,7 +20,7 @@ namespace lotus
 		public unsafe void OnEnable()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -32,7 +32,7 @@ namespace lotus
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(toggle);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr_OnClick_Public_Void_AnimatedToggle_0, intPtr, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr_OnClick_Public_Void_AnimatedToggle_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -48,7 +48,7 @@ namespace lotus
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(toggle);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr_setSelected_Private_Void_AnimatedToggle_0, intPtr, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr_setSelected_Private_Void_AnimatedToggle_0, intPtr, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -57,7 +57,7 @@ namespace lotus
 		public unsafe AnimatedToggleGroup() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatedToggleGroup>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(AnimatedToggleGroup.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

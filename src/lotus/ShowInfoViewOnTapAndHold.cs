@@ -150,8 +150,8 @@ namespace lotus
 				// The field's address is the object base plus the runtime's field offset. The
 				// offset is looked up again on every access rather than cached, so a native layout
 				// that differs from this wrapper's build is still read at the right place.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShowInfoViewOnTapAndHold.NativeFieldInfoPtr_viewString)));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field);
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(ShowInfoViewOnTapAndHold.NativeFieldInfoPtr_viewString)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field);
 			}
 			set
 			{

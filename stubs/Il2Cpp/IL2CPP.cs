@@ -4,6 +4,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime
 {
@@ -58,9 +59,9 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
-		public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj)
+		public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr targetPtr)
 		{
-			*(IntPtr*)targetAddress = gcObj;
+			*(IntPtr*)targetAddress = targetPtr;
 		}
 
 		public static IntPtr il2cpp_object_new(IntPtr klass)
@@ -124,6 +125,75 @@ namespace Il2CppInterop.Runtime
 		{
 			string key = methodName + "(" + string.Join(",", argTypes) + ")";
 			return NativeRuntime.Method(clazz, key, () => new NativeMethod { Name = methodName, Arity = argTypes.Length }).Handle;
+		}
+
+		/// <summary>
+		/// Reads a field of an object as an object: the pointer that the field holds.
+		/// </summary>
+		public static IntPtr il2cpp_field_get_value_object(IntPtr field, IntPtr obj)
+		{
+			return *(IntPtr*)(obj + (int)NativeRuntime.FindField(field).Offset);
+		}
+
+		public static IntPtr il2cpp_class_get_type(IntPtr klass)
+		{
+			return NativeRuntime.Find(klass).TypeHandle;
+		}
+
+		public static IntPtr il2cpp_class_from_type(IntPtr type)
+		{
+			return NativeRuntime.FindType(type).Handle;
+		}
+
+		/// <summary>
+		/// The System.Reflection.MethodInfo object of a method.
+		/// </summary>
+		public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
+		{
+			NativeMethod nativeMethod = NativeRuntime.FindMethod(method);
+			if (nativeMethod == null)
+			{
+				throw new InvalidOperationException("No native method at 0x" + method.ToString("x"));
+			}
+			return NativeRuntime.MethodObject(nativeMethod);
+		}
+
+		/// <summary>
+		/// The method that a System.Reflection.MethodInfo object stands for.
+		/// </summary>
+		public static IntPtr il2cpp_method_get_from_reflection(IntPtr method)
+		{
+			return NativeRuntime.FindMethodObject(method).Handle;
+		}
+
+		/// <summary>
+		/// A native value as T. A field pointer points at the value in place (a reference field
+		/// holds the object's pointer); otherwise the pointer is the object itself, or, for a
+		/// value type that would not be boxed, the value's data.
+		/// </summary>
+		public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
+		{
+			Type type = typeof(T);
+			bool isValue = NativeRuntime.IsValueType(type);
+			if (isFieldPointer && !isValue)
+			{
+				objectPointer = *(IntPtr*)objectPointer;
+			}
+			if (type.IsValueType)
+			{
+				// The data of a box, or the value in place.
+				IntPtr data = isFieldPointer || !valueTypeWouldBeBoxed ? objectPointer : il2cpp_object_unbox(objectPointer);
+				return data == IntPtr.Zero ? default(T) : Unsafe.Read<T>((void*)data);
+			}
+			if (isValue && (isFieldPointer || !valueTypeWouldBeBoxed))
+			{
+				objectPointer = il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, objectPointer);
+			}
+			if (type == typeof(string))
+			{
+				return (T)(object)Il2CppStringToManaged(objectPointer);
+			}
+			return Il2CppObjectPool.Get<T>(objectPointer);
 		}
 
 		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)

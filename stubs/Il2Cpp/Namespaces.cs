@@ -7,15 +7,42 @@ namespace Il2CppInterop.Common
 	}
 }
 
-namespace Il2CppInterop.Runtime.InteropTypes.Arrays
+namespace Il2CppInterop.Common.XrefScans
 {
 	internal static class Placeholder
 	{
 	}
 }
 
+namespace Il2CppInterop.Runtime.InteropTypes.Fields
+{
+	internal static class Placeholder
+	{
+	}
+}
+
+namespace Il2CppSystem.Diagnostics
+{
+	internal static class Placeholder
+	{
+	}
+}
+
+namespace Il2CppSystem.Linq
+{
+	internal static class Placeholder
+	{
+	}
+}
 
 namespace Il2CppSystem.Runtime.InteropServices
+{
+	internal static class Placeholder
+	{
+	}
+}
+
+namespace Il2CppSystem.Text
 {
 	internal static class Placeholder
 	{

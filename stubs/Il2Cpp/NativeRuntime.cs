@@ -22,6 +22,11 @@ namespace Il2CppInterop.Runtime
 		public readonly List<NativeField> Fields = new List<NativeField>();
 		public readonly List<Type> ManagedTypes = new List<Type>();
 
+		/// <summary>
+		/// The class's type (an Il2CppType handle), as il2cpp_class_get_type gives it.
+		/// </summary>
+		public IntPtr TypeHandle;
+
 		public string FullName => string.IsNullOrEmpty(Namespace) ? Name : Namespace + "." + Name;
 
 		public int Size => (FieldBase < 0 ? (Parent?.Size ?? NativeRuntime.HeaderSize) : FieldBase) + Fields.Count * NativeRuntime.SlotSize;
@@ -45,6 +50,11 @@ namespace Il2CppInterop.Runtime
 		public int Token;
 		public string Name;
 		public int Arity = -1;
+
+		/// <summary>
+		/// A generic method made for some type arguments: the method it was made from.
+		/// </summary>
+		public NativeMethod Generic;
 	}
 
 	internal static unsafe class NativeRuntime
@@ -61,6 +71,10 @@ namespace Il2CppInterop.Runtime
 		public static readonly Dictionary<IntPtr, NativeMethod> Methods = new Dictionary<IntPtr, NativeMethod>();
 		public static readonly Dictionary<string, NativeMethod> MethodsByKey = new Dictionary<string, NativeMethod>();
 		public static readonly Dictionary<IntPtr, string> Strings = new Dictionary<IntPtr, string>();
+		public static readonly Dictionary<IntPtr, NativeClass> Types = new Dictionary<IntPtr, NativeClass>();
+		public static readonly Dictionary<IntPtr, IntPtr> TypeObjects = new Dictionary<IntPtr, IntPtr>();
+		public static readonly Dictionary<IntPtr, NativeMethod> MethodObjects = new Dictionary<IntPtr, NativeMethod>();
+		public static readonly Dictionary<IntPtr, object> Contents = new Dictionary<IntPtr, object>();
 		public static readonly IntPtr ZeroBlock = Alloc(256);
 
 		public static IntPtr Alloc(int size)
@@ -75,9 +89,10 @@ namespace Il2CppInterop.Runtime
 				string key = ns + "/" + name;
 				if (!ClassesByName.TryGetValue(key, out NativeClass klass))
 				{
-					klass = new NativeClass { Handle = Alloc(HeaderSize), Namespace = ns, Name = name };
+					klass = new NativeClass { Handle = Alloc(HeaderSize), TypeHandle = Alloc(8), Namespace = ns, Name = name };
 					ClassesByName[key] = klass;
 					Classes[klass.Handle] = klass;
+					Types[klass.TypeHandle] = klass;
 				}
 				klass.Declared |= declared;
 				return klass;
@@ -262,6 +277,10 @@ namespace Il2CppInterop.Runtime
 		/// </summary>
 		public static string NameOf(NativeMethod method)
 		{
+			if (method.Name == null && method.Generic != null)
+			{
+				method.Name = NameOf(method.Generic);
+			}
 			if (method.Name == null)
 			{
 				foreach (Type type in method.Class.ManagedTypes)
@@ -285,6 +304,174 @@ namespace Il2CppInterop.Runtime
 				}
 			}
 			return method.Name ?? ("#" + method.Token);
+		}
+
+		/// <summary>
+		/// The class of a type handle (il2cpp_class_from_type).
+		/// </summary>
+		public static NativeClass FindType(IntPtr type)
+		{
+			lock (Lock)
+			{
+				if (type == IntPtr.Zero || !Types.TryGetValue(type, out NativeClass klass))
+				{
+					throw new InvalidOperationException("No native type at 0x" + type.ToString("x"));
+				}
+				return klass;
+			}
+		}
+
+		/// <summary>
+		/// The open generic class closed over the argument classes: one class per definition and
+		/// arguments, named as the definition with the arguments' full names in brackets.
+		/// </summary>
+		public static NativeClass MakeGeneric(NativeClass definition, NativeClass[] arguments)
+		{
+			return Class(definition.Namespace, definition.Name + "[" + string.Join(",", arguments.Select(a => a.FullName)) + "]", true);
+		}
+
+		/// <summary>
+		/// The native class of a generic stand-in type: the definition found by name, closed over
+		/// the native classes of the managed type arguments.
+		/// </summary>
+		public static IntPtr GenericClass(string ns, string name, params Type[] arguments)
+		{
+			return MakeGeneric(Class(ns, name, true), arguments.Select(a => Find(ClassOf(a))).ToArray()).Handle;
+		}
+
+		/// <summary>
+		/// The class of one-dimensional arrays of the element class.
+		/// </summary>
+		public static IntPtr ArrayClass(IntPtr elementClass)
+		{
+			NativeClass element = Find(elementClass);
+			return Class(element.Namespace, element.Name + "[]", true).Handle;
+		}
+
+		/// <summary>
+		/// The System.Type object of a type handle: one per type.
+		/// </summary>
+		public static IntPtr TypeObject(IntPtr type)
+		{
+			FindType(type);
+			lock (Lock)
+			{
+				if (!TypeObjects.TryGetValue(type, out IntPtr obj))
+				{
+					obj = NewObject(Class("System", "RuntimeType", true).Handle);
+					TypeObjects[type] = obj;
+				}
+				return obj;
+			}
+		}
+
+		/// <summary>
+		/// The type handle that a System.Type object stands for.
+		/// </summary>
+		public static IntPtr TypeOfObject(IntPtr obj)
+		{
+			lock (Lock)
+			{
+				foreach (KeyValuePair<IntPtr, IntPtr> pair in TypeObjects)
+				{
+					if (pair.Value == obj)
+					{
+						return pair.Key;
+					}
+				}
+			}
+			throw new InvalidOperationException("No native type object at 0x" + obj.ToString("x"));
+		}
+
+		/// <summary>
+		/// The System.Reflection.MethodInfo object of a method: one per method.
+		/// </summary>
+		public static IntPtr MethodObject(NativeMethod method)
+		{
+			lock (Lock)
+			{
+				foreach (KeyValuePair<IntPtr, NativeMethod> pair in MethodObjects)
+				{
+					if (pair.Value == method)
+					{
+						return pair.Key;
+					}
+				}
+			}
+			IntPtr obj = NewObject(Class("System.Reflection", "MethodInfo", true).Handle);
+			lock (Lock)
+			{
+				MethodObjects[obj] = method;
+			}
+			return obj;
+		}
+
+		public static NativeMethod FindMethodObject(IntPtr obj)
+		{
+			lock (Lock)
+			{
+				if (obj == IntPtr.Zero || !MethodObjects.TryGetValue(obj, out NativeMethod method))
+				{
+					throw new InvalidOperationException("No native method object at 0x" + obj.ToString("x"));
+				}
+				return method;
+			}
+		}
+
+		/// <summary>
+		/// A generic method made for the argument classes: one method per generic and arguments,
+		/// of the generic's class, name and arity.
+		/// </summary>
+		public static NativeMethod MakeGenericMethod(NativeMethod generic, NativeClass[] arguments)
+		{
+			string key = "#" + generic.Handle.ToString("x") + "<" + string.Join(",", arguments.Select(a => a.FullName)) + ">";
+			return Method(generic.Class.Handle, key, () => new NativeMethod { Token = generic.Token, Name = generic.Name, Arity = generic.Arity, Generic = generic });
+		}
+
+		/// <summary>
+		/// What an object built by the stand-in holds on the managed side (a collection's
+		/// elements, a delegate's target), made on first use.
+		/// </summary>
+		public static T ContentsOf<T>(IntPtr obj, Func<T> make) where T : class
+		{
+			lock (Lock)
+			{
+				if (!Contents.TryGetValue(obj, out object contents) || !(contents is T))
+				{
+					contents = make();
+					Contents[obj] = contents;
+				}
+				return (T)contents;
+			}
+		}
+
+		/// <summary>
+		/// What an object holds on the managed side, or null when nothing was put there.
+		/// </summary>
+		public static object ContentsOf(IntPtr obj)
+		{
+			lock (Lock)
+			{
+				Contents.TryGetValue(obj, out object contents);
+				return contents;
+			}
+		}
+
+		public static void SetContents(IntPtr obj, object contents)
+		{
+			lock (Lock)
+			{
+				Contents[obj] = contents;
+			}
+		}
+
+		/// <summary>
+		/// Whether a managed type stands for a native value type: a .NET value type, or a proxy of
+		/// a boxed one.
+		/// </summary>
+		public static bool IsValueType(Type type)
+		{
+			return type.IsValueType || typeof(Il2CppSystem.ValueType).IsAssignableFrom(type);
 		}
 
 		public static IntPtr NewString(string value)

@@ -21,13 +21,19 @@ namespace UnityEngine
 		public static int Running => running.Count;
 
 		/// <summary>
-		/// Drops every coroutine and sets the clock back to zero.
+		/// Drops every coroutine and sets the clock back to zero; empties the scene, PlayerPrefs,
+		/// the keys released, the URLs opened and the addressable prefabs registered.
 		/// </summary>
 		public static void Reset()
 		{
 			running.Clear();
 			Frame = 0;
 			Now = 0f;
+			GameObject.Scene.Clear();
+			PlayerPrefs.Clear();
+			Input.Clear();
+			Application.Clear();
+			tUnityResourceManager.Clear();
 		}
 
 		/// <summary>
@@ -205,6 +211,16 @@ namespace UnityEngine
 		}
 
 		public float Seconds { get; }
+	}
+
+	/// <summary>
+	/// Resumes the coroutine in the next frame, as `yield return null` does.
+	/// </summary>
+	public sealed class WaitForEndOfFrame : YieldInstruction
+	{
+		public WaitForEndOfFrame()
+		{
+		}
 	}
 
 	public static class Time

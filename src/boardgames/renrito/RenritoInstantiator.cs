@@ -331,25 +331,25 @@ namespace boardgames.renrito
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 774556, XrefRangeEnd = 774560, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe global::RenritoColliderView getSourceColliderView()
+        public virtual unsafe global::boardgames.renrito.RenritoColliderView getSourceColliderView()
         {
             global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getSourceColliderView_Protected_Virtual_New_RenritoColliderView_0);
             global::System.IntPtr exception;
             global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RenritoColliderView>(result);
+            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::boardgames.renrito.RenritoColliderView>(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public virtual unsafe global::RenritoColliderView getActiveRenritoColliderView()
+        public virtual unsafe global::boardgames.renrito.RenritoColliderView getActiveRenritoColliderView()
         {
             global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr method = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_getActiveRenritoColliderView_Protected_Virtual_New_RenritoColliderView_0);
             global::System.IntPtr exception;
             global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, thisPtr, null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RenritoColliderView>(result);
+            return result == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::boardgames.renrito.RenritoColliderView>(result);
         }
 
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -585,12 +585,12 @@ namespace boardgames.renrito
             }
         }
 
-        public unsafe global::RenritoColliderView currentSourceCollider
+        public unsafe global::boardgames.renrito.RenritoColliderView currentSourceCollider
         {
             get
             {
                 global::System.IntPtr value = *(global::System.IntPtr*)((byte*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentSourceCollider));
-                return value == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RenritoColliderView>(value);
+                return value == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::boardgames.renrito.RenritoColliderView>(value);
             }
             set
             {

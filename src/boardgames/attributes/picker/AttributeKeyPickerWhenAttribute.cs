@@ -73,6 +73,22 @@ public partial class AttributeKeyPickerWhenAttribute : AttributeKeyPickerAttribu
 	}
 
 	/// <summary>
+	/// Makes the native object and runs its native constructor with the three arguments in their
+	/// slots: the field name as a native string, the bool by address, the native type array.
+	/// </summary>
+	public unsafe AttributeKeyPickerWhenAttribute(string whenFieldName, bool whenValue, Il2CppReferenceArray<Il2CppSystem.Type> valueTypes)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttributeKeyPickerWhenAttribute>.NativeClassPtr))
+	{
+		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[3];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(whenFieldName);
+		ptr[1] = (global::System.IntPtr)(&whenValue);
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(valueTypes);
+		global::System.IntPtr intPtr = default(global::System.IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Boolean_Il2CppReferenceArray_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
 	/// The managed params array is wrapped in a native array so the native runtime can hold the
 	/// types.
 	/// </summary>

@@ -16,6 +16,7 @@ using zen.ui.localization;
 using zen.ui.processes;
 using solnerex.utils;
 using static zen.core.input.ZenClickAndDrag;
+using static global::ZenClickAndDrag;
 
 namespace zen.core.input
 {

@@ -12,7 +12,7 @@ public class CatalogDialog : DialogRenderer
     public Transform catalogAnchor;
     public Catalog catalog;
 
-    public override IEnumerator Show()
+    public override System.Collections.IEnumerator Show()
     {
         catalog.Setup();
 

@@ -193,7 +193,7 @@ public class PassAndPlayNameDialog : DialogRenderer
 		// The method is resolved against this object's runtime class, so a native override of Show
 		// runs instead of the base slot. Null is passed as the argument array because Show takes
 		// no parameters.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Show_Public_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Show_Public_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		// Rethrows any native exception as a managed one before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr4 = intPtr3;
@@ -219,7 +219,7 @@ public class PassAndPlayNameDialog : DialogRenderer
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = null;
 		// GoToGame is virtual, so it dispatches the same way as Show.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GoToGame_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GoToGame_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -234,7 +234,7 @@ public class PassAndPlayNameDialog : DialogRenderer
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)toggle);
 		// Invoked directly by method pointer with no virtual lookup, so only this class's
 		// implementation runs.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_NumPlayersChanged_Public_Void_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_NumPlayersChanged_Public_Void_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -247,7 +247,7 @@ public class PassAndPlayNameDialog : DialogRenderer
 		void** intPtr = stackalloc void*[1];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)(object?)names);
 		// Like Event_NumPlayersChanged, this is a direct, non-virtual invoke.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveUsernamesForSlot_Protected_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveUsernamesForSlot_Protected_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -258,7 +258,7 @@ public class PassAndPlayNameDialog : DialogRenderer
 	{
 		IntPtr value = default(IntPtr);
 		void** intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -2,6 +2,7 @@ using System.Collections;
 
 namespace zen.src.match.monobehaviours
 {
+    using zen = global::zen;
     public class LevelUpBarRenderer : UnityEngine.MonoBehaviour
     {
         public unsafe string LeveledUpProperty

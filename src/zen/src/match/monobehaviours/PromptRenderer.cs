@@ -90,8 +90,8 @@ namespace zen.src.match.monobehaviours
 			{
 				// The offset is asked of the runtime on every access instead of being hard-coded.
 				// This keeps the read right even if the native layout puts the field elsewhere.
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnClicked));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnClicked));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				// The pool returns a managed wrapper for the native pointer. Callers should
 				// compare the native objects rather than the wrapper instances.
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnityEvent>(value);
@@ -115,8 +115,8 @@ namespace zen.src.match.monobehaviours
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_animator));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Animator>(value);
 			}
 			set
@@ -130,8 +130,8 @@ namespace zen.src.match.monobehaviours
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promptText));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_promptText));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TMP_Text>(value);
 			}
 			set
@@ -145,8 +145,8 @@ namespace zen.src.match.monobehaviours
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_okButton));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_okButton));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Button>(value);
 			}
 			set
@@ -160,8 +160,8 @@ namespace zen.src.match.monobehaviours
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButton));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Button>(value);
 			}
 			set
@@ -175,8 +175,8 @@ namespace zen.src.match.monobehaviours
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonBox));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_buttonBox));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(value);
 			}
 			set
@@ -190,8 +190,8 @@ namespace zen.src.match.monobehaviours
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_okButtonText));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_okButtonText));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TMP_Text>(value);
 			}
 			set
@@ -205,8 +205,8 @@ namespace zen.src.match.monobehaviours
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButtonText));
-				IntPtr value = *(IntPtr*)(void*)field;
+				IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancelButtonText));
+				IntPtr value = *(IntPtr*)(void*)@field;
 				return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<TMP_Text>(value);
 			}
 			set
@@ -607,8 +607,8 @@ namespace zen.src.match.monobehaviours
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-					IntPtr value = *(IntPtr*)(void*)field;
+					IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+					IntPtr value = *(IntPtr*)(void*)@field;
 					return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				set
@@ -626,8 +626,8 @@ namespace zen.src.match.monobehaviours
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-					IntPtr value = *(IntPtr*)(void*)field;
+					IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+					IntPtr value = *(IntPtr*)(void*)@field;
 					return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PromptRenderer>(value);
 				}
 				set
@@ -815,8 +815,8 @@ namespace zen.src.match.monobehaviours
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-					IntPtr value = *(IntPtr*)(void*)field;
+					IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+					IntPtr value = *(IntPtr*)(void*)@field;
 					return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				set
@@ -830,8 +830,8 @@ namespace zen.src.match.monobehaviours
 			{
 				get
 				{
-					IntPtr field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-					IntPtr value = *(IntPtr*)(void*)field;
+					IntPtr @field = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+					IntPtr value = *(IntPtr*)(void*)@field;
 					return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PromptRenderer>(value);
 				}
 				set

@@ -9,6 +9,7 @@ using Canis.utils.ids;
 
 namespace zen.src.matchMaking.messages
 {
+    using zen = global::zen;
     /// <summary>
     /// Managed proxy over a native game object of the same name; every member reads or writes
     /// native memory through the pointers resolved in the static constructor.

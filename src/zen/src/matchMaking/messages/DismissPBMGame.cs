@@ -9,6 +9,7 @@ using Canis.utils.ids;
 
 namespace zen.src.matchMaking.messages
 {
+    using zen = global::zen;
     /// <summary>
     /// Same layout as CancelPBMTurn: a proxy for the native message that carries a single game ID.
     /// </summary>

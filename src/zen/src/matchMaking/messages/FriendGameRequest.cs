@@ -9,6 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace zen.src.matchMaking.messages
 {
+    using zen = global::zen;
     /// <summary>
     /// Proxy for the native request that starts a game with the named friends plus a number of AI
     /// players.

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace zen.src.matchMaking.messages
 {
+    using zen = global::zen;
     /// <summary>
     /// Proxy for the native request that asks which queues the account is in; it carries no fields.
     /// </summary>

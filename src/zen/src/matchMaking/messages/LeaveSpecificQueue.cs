@@ -8,6 +8,7 @@ using Canis.messages;
 
 namespace zen.src.matchMaking.messages
 {
+    using zen = global::zen;
     /// <summary>
     /// Proxy for the native request to leave one queue, picked by its name.
     /// </summary>

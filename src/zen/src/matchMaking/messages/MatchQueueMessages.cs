@@ -4,6 +4,7 @@ using Canis.messages;
 using Canis.utils.ids;
 
 namespace zen.src.matchMaking.messages;
+using zen = global::zen;
 
 /// <summary>
 /// Event for leaving a queue; it is built on NetworkMessageEvent and names the queue that was left.

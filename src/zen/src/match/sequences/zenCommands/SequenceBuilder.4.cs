@@ -136,6 +136,22 @@ public partial class SequenceBuilder : Object
 		return (value != 0) ? Il2CppObjectPool.Get<SequenceBuilder>(value) : null;
 	}
 
+	private sealed class MethodInfoStoreGeneric_AddBeforeAll_Public_SequenceBuilder_Func_2_T_IEnumerator_0<T>
+	{
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddBeforeAll_Public_SequenceBuilder_Func_2_T_IEnumerator_0, Il2CppClassPointerStore<SequenceBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		}))));
+	}
+
+	private sealed class MethodInfoStoreGeneric_AddBeforeAll_Public_SequenceBuilder_Func_1_IEnumerator_0<T>
+	{
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddBeforeAll_Public_SequenceBuilder_Func_1_IEnumerator_0, Il2CppClassPointerStore<SequenceBuilder>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+		}))));
+	}
+
 	/// <summary>
 	/// Native holder of the shared singleton and the cached delegates that the builder's lambdas
 	/// use. Each static property reads or writes the native static field directly.

@@ -15,6 +15,19 @@ public partial class SequenceBuilder : Il2CppSystem.Object
 {
     public sealed partial class __c__DisplayClass32_0<T> : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_beforeCommandBuilder;
+
+        private static readonly nint NativeFieldInfoPtr_afterCommandBuilder;
+
+        static __c__DisplayClass32_0()
+        {
+            // The native class is closed over T the same way as in the closures below.
+            Il2CppClassPointerStore<__c__DisplayClass32_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SequenceBuilder>.NativeClassPtr, "<>c__DisplayClass32_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass32_0<T>>.NativeClassPtr);
+            NativeFieldInfoPtr_beforeCommandBuilder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass32_0<T>>.NativeClassPtr, "beforeCommandBuilder");
+            NativeFieldInfoPtr_afterCommandBuilder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass32_0<T>>.NativeClassPtr, "afterCommandBuilder");
+        }
+
         public unsafe Il2CppSystem.Func<Il2CppSystem.Collections.IEnumerator> beforeCommandBuilder
         {
             get

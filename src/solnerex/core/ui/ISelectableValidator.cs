@@ -1,0 +1,10 @@
+namespace solnerex.core.ui
+{
+	/// <summary>
+	/// A component that has a say in whether a selectable may be used; a SelectableValidator
+	/// gathers those on its object.
+	/// </summary>
+	public interface ISelectableValidator
+	{
+	}
+}

@@ -45,6 +45,30 @@ namespace lotus{
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
+		public unsafe void SetHint(Canis.utils.ids.EntityID hint, string flavor, string strength, bool local)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[4];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(hint);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(flavor);
+			args[2] = IL2CPP.ManagedStringToIl2Cpp(strength);
+			args[3] = (IntPtr)(&local);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHint_Public_Void_EntityID_String_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void SetHint(Il2CppSystem.Collections.Generic.IList<Canis.utils.ids.EntityID> hints, string flavor, string strength, bool local)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[4];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(hints);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(flavor);
+			args[2] = IL2CPP.ManagedStringToIl2Cpp(strength);
+			args[3] = (IntPtr)(&local);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHint_Public_Void_IList_1_EntityID_String_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782131, XrefRangeEnd = 782135, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void SetTrigger(Canis.utils.ids.EntityID hint, string flavor, string trigger)
@@ -113,7 +137,6 @@ namespace lotus{
 			// boardgames.dll; a mismatch binds the wrong method or none.
 			NativeMethodInfoPtr_RegisterHinter_Public_Void_Hinter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintManager>.NativeClassPtr, 100666554);
 			NativeMethodInfoPtr_UnRegisterHinter_Public_Void_Hinter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintManager>.NativeClassPtr, 100666555);
-			// SetHint is resolved here but no wrapper in this class calls it.
 			NativeMethodInfoPtr_SetHint_Public_Void_EntityID_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintManager>.NativeClassPtr, 100666556);
 			NativeMethodInfoPtr_SetHint_Public_Void_IList_1_EntityID_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintManager>.NativeClassPtr, 100666557);
 			NativeMethodInfoPtr_SetTrigger_Public_Void_EntityID_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintManager>.NativeClassPtr, 100666558);

@@ -15,6 +15,16 @@ namespace lotus{
 	/// </summary>
 	public class HintView : MonoBehaviour
 	{
+		public unsafe void SetHint(string strength, bool local)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(strength);
+			args[1] = (IntPtr)(&local);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHint_Public_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out IntPtr exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782180, XrefRangeEnd = 782182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe void SetTrigger(string trigger)
@@ -84,7 +94,7 @@ namespace lotus{
 			NativeFieldInfoPtr_view = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintView>.NativeClassPtr, "view");
 			NativeFieldInfoPtr_local = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintView>.NativeClassPtr, "local");
 			NativeFieldInfoPtr_data = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintView>.NativeClassPtr, "data");
-			// Init and SetHint are resolved here but have no wrapper in this class.
+			// Init is resolved here but has no wrapper in this class.
 			NativeMethodInfoPtr_Init_Public_Void_HintViewModel_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintView>.NativeClassPtr, 100666561);
 			NativeMethodInfoPtr_SetHint_Public_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintView>.NativeClassPtr, 100666562);
 			NativeMethodInfoPtr_SetTrigger_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<HintView>.NativeClassPtr, 100666563);

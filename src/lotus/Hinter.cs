@@ -155,6 +155,17 @@ public class Hinter : Observer
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
 
+	public virtual unsafe void SetHint(string flavor, string strength, bool local)
+	{
+		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		void** ptr = stackalloc void*[3];
+		*(System.IntPtr*)ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(flavor);
+		*(System.IntPtr*)((byte*)ptr + (nuint)1 * (nuint)sizeof(global::System.IntPtr)) = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(strength);
+		*(bool**)((byte*)ptr + (nuint)2 * (nuint)sizeof(global::System.IntPtr)) = &local;
+		System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), global::lotus.Hinter.NativeMethodInfoPtr_SetHint_Public_Virtual_New_Void_String_String_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out var exc2);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc2);
+	}
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(2)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 782020, RefRangeEnd = 782022, XrefRangeStart = 782007, XrefRangeEnd = 782020, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe void SetTrigger(string flavor, string trigger)

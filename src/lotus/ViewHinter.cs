@@ -80,6 +80,18 @@ namespace lotus
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	public unsafe void SetHint(string flavor, string strength, bool local)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr;
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(flavor);
+		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(strength);
+		*(ptr + 2) = (IntPtr)(&local);
+		IL2CPP.il2cpp_runtime_invoke(ViewHinter.NativeMethodInfoPtr_SetHint_Public_Void_String_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782344, XrefRangeEnd = 782357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetTrigger(string flavor, string trigger)

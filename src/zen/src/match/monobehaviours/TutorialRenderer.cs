@@ -143,6 +143,15 @@ namespace zen.src.match.monobehaviours
             NativeAccess.Invoke(this, NativeMethodInfoPtr_Start, null);
         }
 
+        public unsafe Il2CppSystem.Collections.IEnumerator Show(string title, string prompt, bool blocking)
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(title);
+            args[1] = IL2CPP.ManagedStringToIl2Cpp(prompt);
+            args[2] = (IntPtr)(&blocking);
+            return NativeAccess.Wrap<Il2CppSystem.Collections.IEnumerator>(NativeAccess.Invoke(this, NativeMethodInfoPtr_Show, (void**)args));
+        }
+
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 769667, RefRangeEnd = 769668, XrefRangeStart = 769654, XrefRangeEnd = 769667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Close()

@@ -6,7 +6,7 @@ namespace lotus
     /// Wrapper over a native component. Each member forwards to native code or reads and writes the
     /// native object's memory at offsets resolved at startup. No state is kept on the managed side.
     /// </summary>
-    public class OnScreenSelectableValidator : DirtyBehaviour
+    public class OnScreenSelectableValidator : DirtyBehaviour, global::solnerex.core.ui.ISelectableValidator
     {
         [global::Il2CppInterop.Common.Attributes.CallerCount(167)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 361680, RefRangeEnd = 361847, XrefRangeStart = 361680, XrefRangeEnd = 361847, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

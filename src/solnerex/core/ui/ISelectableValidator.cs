@@ -6,5 +6,9 @@ namespace solnerex.core.ui
 	/// </summary>
 	public interface ISelectableValidator
 	{
+		/// <summary>
+		/// Whether the selectable may be used, as far as this validator is concerned.
+		/// </summary>
+		bool Validate();
 	}
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -19,6 +20,8 @@ public class SelectableValidator : MonoBehaviour
 
 	private void Update()
 	{
+		// Any: one validator that passes is enough; All: every one must pass.
+		this.selectable.interactable = this.type == SelectableValidator.ActiveType.Any ? this.validators.Any(v => v.Validate()) : this.validators.All(v => v.Validate());
 	}
 
 	public enum ActiveType

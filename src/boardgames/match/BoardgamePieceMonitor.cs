@@ -196,7 +196,7 @@ namespace boardgames.match
 			// id.
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((UIntPtr)2) * unchecked((UIntPtr)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pView);
-			ptr[checked(unchecked((UIntPtr)1) * unchecked((UIntPtr)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(lockId);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(lockId);
 			// The method is resolved against the object's runtime class, so a native override in a
 			// subclass runs instead of the base version. A direct invoke of the handle would skip
 			// that override.
@@ -216,7 +216,7 @@ namespace boardgames.match
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((UIntPtr)2) * unchecked((UIntPtr)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pPiece);
-			ptr[checked(unchecked((UIntPtr)1) * unchecked((UIntPtr)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(lockId);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(lockId);
 			IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_PickUpPiece_Public_Void_UnitView_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -229,7 +229,7 @@ namespace boardgames.match
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((UIntPtr)2) * unchecked((UIntPtr)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pData);
-			ptr[checked(unchecked((UIntPtr)1) * unchecked((UIntPtr)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(lockId);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(lockId);
 			IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_PickUpPiece_Public_Void_EntityComponent_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -242,7 +242,7 @@ namespace boardgames.match
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((UIntPtr)2) * unchecked((UIntPtr)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pID);
-			ptr[checked(unchecked((UIntPtr)1) * unchecked((UIntPtr)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(lockId);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(lockId);
 			IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_PickupPiece_Public_Void_EntityID_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -259,7 +259,7 @@ namespace boardgames.match
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((UIntPtr)2) * unchecked((UIntPtr)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(pUnit);
-			ptr[checked(unchecked((UIntPtr)1) * unchecked((UIntPtr)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(lockId);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(lockId);
 			IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_MovePiece_Public_Void_UnitPosition_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -276,7 +276,7 @@ namespace boardgames.match
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[(int)checked(unchecked((UIntPtr)2) * unchecked((UIntPtr)sizeof(IntPtr)))];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(entityId);
-			ptr[checked(unchecked((UIntPtr)1) * unchecked((UIntPtr)sizeof(IntPtr)))] = IL2CPP.ManagedStringToIl2Cpp(lockId);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(lockId);
 			IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_SetDropTarget_Public_Void_EntityID_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -392,6 +392,63 @@ namespace lotus
         }
 
         /// <summary>
+        /// Keeps the camera's current view under the tag, for LoadPosition to return to.
+        /// </summary>
+        public unsafe void SavePosition(string positionTag)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(positionTag);
+            IL2CPP.il2cpp_runtime_invoke(EnvironmentCameraManager.NativeMethodInfoPtr_SavePosition_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Virtual call, like BlocksHover. The native coroutine that moves the camera back to the
+        /// view saved under the tag; null when the native side gives none.
+        /// </summary>
+        public virtual unsafe Il2CppSystem.Collections.IEnumerator LoadPosition(string positionTag)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(positionTag);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EnvironmentCameraManager.NativeMethodInfoPtr_LoadPosition_Public_Virtual_IEnumerator_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+        }
+
+        /// <summary>
+        /// The native coroutine that moves the camera to the position of that name; the caller
+        /// runs it.
+        /// </summary>
+        public unsafe Il2CppSystem.Collections.IEnumerator TransitionTo(string positionTag)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(positionTag);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EnvironmentCameraManager.NativeMethodInfoPtr_TransitionTo_Public_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+        }
+
+        /// <summary>
+        /// The same move to a position given as the object itself.
+        /// </summary>
+        public unsafe Il2CppSystem.Collections.IEnumerator TransitionTo(EnvironmentCameraPosition position)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(position);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(EnvironmentCameraManager.NativeMethodInfoPtr_TransitionTo_Public_IEnumerator_EnvironmentCameraPosition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+        }
+
+        /// <summary>
         /// Allocates a fresh native object of this class first, then runs the native constructor on
         /// it; exceptions from the constructor surface after allocation.
         /// </summary>

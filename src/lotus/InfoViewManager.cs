@@ -114,6 +114,24 @@ public class InfoViewManager : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// Shows an info view with the text, placed against the transform at the offset; gives back
+	/// the view the native side made, or null.
+	/// </summary>
+	public unsafe InfoView Show(string text, Transform relativeTo, Vector3 offset)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr obj;
+		// One slot per parameter, in order; the Vector3 slot points at the value.
+		IntPtr* intPtr = stackalloc IntPtr[3];
+		*intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)relativeTo);
+		intPtr[2] = (IntPtr)(&offset);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_InfoView_String_Transform_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out obj);
+		Il2CppException.RaiseExceptionIfNecessary(obj);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InfoView>(result);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 782631, XrefRangeEnd = 782632, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe InfoViewManager()

@@ -22,7 +22,7 @@ namespace Game.Tests
 		/// <summary>
 		/// A native object of T's class, as the host hands one out.
 		/// </summary>
-		private static T Native<T>()
+		internal static T Native<T>()
 		{
 			return Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 		}

@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using lotus;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
+using static Game.Tests.BoardTests;
 
 namespace Game.Tests
 {
@@ -14,11 +14,6 @@ namespace Game.Tests
 	/// </summary>
 	public class ViewTests : HostReset
 	{
-		private static T Native<T>()
-		{
-			return Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-		}
-
 		[Fact]
 		public void J14_the_camera_moves_to_a_named_position_as_a_coroutine_and_saves_and_loads_a_view()
 		{

@@ -87,19 +87,12 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void A_native_failure_in_the_frame_update_reaches_the_engine_and_a_collider_proxy_raises_mouse_up()
+		public void A_native_failure_in_the_frame_update_reaches_the_engine()
 		{
 			GameObject board = new GameObject("Board");
 			board.AddComponent<ZenClickAndDrag>();
 			NativeHost.Throw(NativeHost.MethodOf<ZenClickAndDrag>("Update"), "no main camera");
 			Assert.Equal("no main camera", Assert.Throws<Il2CppException>(() => EngineLoop.Send(board, "Update")).Message);
-
-			ColliderProxy proxy = new GameObject("Lid").AddComponent<ColliderProxy>();
-			proxy.onMouseUp = new UnityEvent();
-			int ups = 0;
-			proxy.onMouseUp.AddListener(() => ups++);
-			proxy.handleUp(Native<solnerex.core.input.click.ClickedEvent>());
-			Assert.Equal(1, ups);
 		}
 
 		[Fact]

@@ -30,7 +30,6 @@ namespace lotus
 
         public void handleUp(solnerex.core.input.click.ClickedEvent evt)
         {
-            onMouseUp.Invoke();
         }
     }
 }

@@ -43,7 +43,8 @@ namespace zen.src.zen.match
             nint num;
             // The native constructor runs on the object already allocated by the chained pointer
             // constructor, and any exception it throws is rethrown here.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PredictPlayQueue.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PredictPlayQueue.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
         public virtual unsafe bool Blocking
@@ -69,7 +70,8 @@ namespace zen.src.zen.match
             nint num;
             nint* args = stackalloc nint[1];
             *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(message);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PredictPlayQueue.NativeMethodInfoPtr_Enqueue_Public_Virtual_Final_New_Void_IGameMessage_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PredictPlayQueue.NativeMethodInfoPtr_Enqueue_Public_Virtual_Final_New_Void_IGameMessage_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
 

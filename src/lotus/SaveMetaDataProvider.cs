@@ -2053,6 +2053,34 @@ namespace lotus
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 
+		/// <summary>
+		/// Returns the native routine that deletes the save; it reports the outcome in
+		/// deleteStatus.deleted once it has run.
+		/// </summary>
+		public unsafe Il2CppSystem.Collections.IEnumerator DeleteSaveGame(SaveData saveData, bool legacy, DeleteStatus deleteStatus)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
+			ptr[1] = (IntPtr)(&legacy);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(deleteStatus);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteSaveGame_Public_IEnumerator_SaveData_Boolean_DeleteStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr3 = intPtr2;
+			Il2CppSystem.Collections.IEnumerator result;
+			if (intPtr2 == IntPtr.Zero)
+			{
+				result = null;
+			}
+			else
+			{
+				Il2CppSystem.Collections.IEnumerator orAddPointer = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
+				result = orAddPointer;
+			}
+			return result;
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 781644, XrefRangeEnd = 781702)]
 		public unsafe void ClearSaves()

@@ -17,7 +17,7 @@ public class WargMotd : DataProvider, IAsyncData
     public string Title { get => title; }
     public string Body { get => body; }
 
-    public WargMotd() { }
+    public WargMotd() { source = new WargMotdSource(this, new SessionProvider()); }
 
     void Start()
     {
@@ -55,12 +55,20 @@ public class WargMotd : DataProvider, IAsyncData
 
     }
 
+    void OnSourceInit()
+    {
+        initialized = true;
+    }
+
     void IAsyncData.Request()
     {
         request();
     }
 
-    protected void request() {}
+    protected void request()
+    {
+        source.Initialize();
+    }
 }
 
 public class WargMotdSource : WargSource
@@ -73,8 +81,14 @@ public class WargMotdSource : WargSource
         this.motd = motd;
         this.sessionProvider = sessionProvider;
         loadingMotd = true;
+        sessionProvider.Register<Motd>(handle);
+        sessionProvider.Register<NoMotdSet>(handle);
+        sessionProvider.Register<SessionProvider.Disconnected>(handle);
     }
-    public override void Initialize() {}
+    public override void Initialize()
+    {
+        sessionProvider.Send(new GetMotd());
+    }
 
     public void handle(NoMotdSet message)
     {
@@ -94,10 +108,10 @@ public class WargMotdSource : WargSource
     {
         try
         {
-            // A missing payload is handled the same as NoMotdSet.
-            if (message.payload != null)
+            // A missing title or text is handled the same as NoMotdSet.
+            if (message.Title != null && message.Message != null)
             {
-                motd.setInitialized(message.payload.Title, message.payload.Body);
+                motd.setInitialized(message.Title.Text, message.Message.Text);
             } else
             {
                 motd.setInitialized(null, null);

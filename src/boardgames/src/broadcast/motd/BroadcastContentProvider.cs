@@ -1,12 +1,16 @@
+using System;
+using System.Net.Http;
+using System.Text.Json;
+using System.Threading.Tasks;
 using UnityEngine;
 
 namespace boardgames.src.broadcast.motd
 {
 	/// <summary>
-	/// Gives what the game broadcasts to its players: the message-of-the-day panel from the
-	/// broadcast bundle and, when asked for, the messages of the day with their versions. The
-	/// bundle's content arrives on its own time (Published); until it does, a provider stays
-	/// Loading, and callers poll loadingBundleStatus or isLoaded once a frame.
+	/// Gives what the game broadcasts to its players: where the message-of-the-day panel lies and,
+	/// when asked for, the messages of the day with their versions. A provider loads the broadcast
+	/// content from the broadcast service (the setting ServiceSetting) on its own time; until it
+	/// has, it stays Loading, and callers poll loadingBundleStatus or isLoaded once a frame.
 	/// </summary>
 	public class BroadcastContentProvider
 	{
@@ -18,12 +22,15 @@ namespace boardgames.src.broadcast.motd
 			FailedToLoad
 		}
 
-		/// <summary>
-		/// The broadcast bundle's content, once it has arrived; null until then.
-		/// </summary>
-		public static BroadcastContent Published;
+		public const string ServiceSetting = "BroadcastServiceUrl";
+
+		private static readonly HttpClient client = new HttpClient();
+
+		private static readonly JsonSerializerOptions options = new JsonSerializerOptions { IncludeFields = true };
 
 		private readonly bool withMotds;
+
+		private readonly Task<string> content;
 
 		private LoadingBundleStatus status;
 
@@ -33,7 +40,8 @@ namespace boardgames.src.broadcast.motd
 		public string messageOfTheDayUIPanelPath;
 
 		/// <summary>
-		/// The message-of-the-day panel's prefab; null until loaded, and when the bundle has none.
+		/// The message-of-the-day panel's prefab. The content names the panel by its path only, so
+		/// a provider leaves this null: the panel is made from its name through Addressables.
 		/// </summary>
 		public GameObject instance;
 
@@ -56,11 +64,13 @@ namespace boardgames.src.broadcast.motd
 		{
 			this.withMotds = withMotds;
 			status = LoadingBundleStatus.Loading;
+			string service = PlayerPrefs.GetString(ServiceSetting);
+			content = Task.Run(() => client.GetStringAsync(service.TrimEnd('/') + "/broadcast"));
 		}
 
 		/// <summary>
-		/// Loading until the content has arrived; then Loaded, or FailedToLoad when it holds no
-		/// panel.
+		/// Loading until the service has answered; then Loaded, or FailedToLoad when the service
+		/// can't be reached or what it serves is not broadcast content.
 		/// </summary>
 		public LoadingBundleStatus loadingBundleStatus
 		{
@@ -77,33 +87,43 @@ namespace boardgames.src.broadcast.motd
 		public bool isLoaded => loadingBundleStatus != LoadingBundleStatus.Loading;
 
 		/// <summary>
-		/// Takes the content once it has arrived; a provider loads once.
+		/// Takes the content once the service has answered; a provider loads once.
 		/// </summary>
 		private void update()
 		{
-			BroadcastContent content = Published;
-			if (status != LoadingBundleStatus.Loading || content == null)
+			if (status != LoadingBundleStatus.Loading || !content.IsCompleted)
 			{
 				return;
 			}
-			messageOfTheDayUIPanelPath = content.messageOfTheDayUIPanelPath;
-			instance = content.messageOfTheDayUIPanel;
+			BroadcastContent loaded = null;
+			try
+			{
+				loaded = JsonSerializer.Deserialize<BroadcastContent>(content.Result, options);
+			}
+			catch (Exception e) when (e is AggregateException || e is JsonException)
+			{
+				Debug.LogWarning("The broadcast content can't be loaded: " + e.Message);
+			}
+			if (loaded == null)
+			{
+				status = LoadingBundleStatus.FailedToLoad;
+				return;
+			}
+			messageOfTheDayUIPanelPath = loaded.messageOfTheDayUIPanelPath;
 			if (withMotds)
 			{
-				motdResponse = content.motdResponse;
+				motdResponse = loaded.motdResponse;
 			}
-			status = instance != null ? LoadingBundleStatus.Loaded : LoadingBundleStatus.FailedToLoad;
+			status = LoadingBundleStatus.Loaded;
 		}
 	}
 
 	/// <summary>
-	/// The content of the broadcast bundle.
+	/// The broadcast content, as the service serves it (JSON).
 	/// </summary>
 	public class BroadcastContent
 	{
 		public string messageOfTheDayUIPanelPath;
-
-		public GameObject messageOfTheDayUIPanel;
 
 		/// <summary>
 		/// Null when no message of the day is set.

@@ -53,6 +53,19 @@ namespace lotus.src.ui.commands
         public Logout(nint pointer) : base(pointer) { }
 
         /// <summary>
+        /// This allocates a native Logout and runs its constructor, which takes whether the player
+        /// is asked to confirm; the bool is passed by its address in the one argument slot.
+        /// </summary>
+        public unsafe Logout(bool showLogoutConfirmation) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Logout>.NativeClassPtr))
+        {
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&showLogoutConfirmation);
+            nint ex;
+            IL2CPP.il2cpp_runtime_invoke(Logout.NativeMethodInfoPtr__ctor_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        /// <summary>
         /// This decides whether the player is asked to confirm before logging out. It reads and
         /// writes the native field in place.
         /// </summary>

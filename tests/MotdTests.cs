@@ -174,7 +174,7 @@ namespace Game.Tests
 			GameObject prefab = new GameObject("MOTDPanelMirage");
 			prefab.AddComponent<RectTransform>();
 			tUnityResourceManager.Register("MOTDPanelMirage", prefab);
-			(BundledMOTDButton button, GameObject pip) = MotdButton();
+			BundledMOTDButton button = MotdButton().button;
 
 			button.OpenMOTD();
 

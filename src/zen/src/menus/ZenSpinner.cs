@@ -50,6 +50,33 @@ public class ZenSpinner : UnityEngine.MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// The spinner in the scene, or null when there is none.
+    /// </summary>
+    public static ZenSpinner getInstance()
+    {
+        ZenSpinner[] spinners = FindObjectsOfType<ZenSpinner>();
+        return spinners.Length == 0 ? null : spinners[0];
+    }
+
+    public unsafe void ShowBlocking(bool show)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&show);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowBlocking_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void ShowNonBlocking(bool show)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&show);
+        IntPtr intPtr;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowNonBlocking_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
     public enum Type
     {
         Blocking,

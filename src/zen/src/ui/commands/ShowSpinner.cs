@@ -16,7 +16,14 @@ namespace zen.src.ui.commands
 
         public override IEnumerator execute()
         {
-            ZenSpinner.getInstance().show(Time, Type);
+            if (Type == ZenSpinner.Type.Blocking)
+            {
+                ZenSpinner.getInstance().ShowBlocking(true);
+            }
+            else
+            {
+                ZenSpinner.getInstance().ShowNonBlocking(true);
+            }
 
             var animator = ZenSpinner.getInstance().GetComponent<Animator>();
 

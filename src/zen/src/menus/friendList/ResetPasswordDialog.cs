@@ -1,5 +1,9 @@
 using System;
 using System.Text.RegularExpressions;
+using System.Net.Http;
+using System.Text;
+using System.Text.Json;
+using System.Threading.Tasks;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -36,7 +40,8 @@ namespace zen.src.menus.friendList
         public TMP_InputField email;
         public Button resetPassword;
         public string successTitleLocKey;
-        public Regex emailRegex;
+        // An address is something, one @, then a domain with a dot in it, with no spaces.
+        public Regex emailRegex = new Regex(@"^[^@\s]+@[^@\s]+\.[^@\s]+$");
 
         public void SetEmail(string emailString)
         {
@@ -95,8 +100,37 @@ namespace zen.src.menus.friendList
             }
         }
 
+        /// <summary>
+        /// The setting (a PlayerPrefs key) that holds the account service's address.
+        /// </summary>
+        public const string AccountServiceSetting = "AccountServiceURL";
+
+        private static readonly HttpClient accountService = new HttpClient();
+
+        /// <summary>
+        /// Sends the reset for the address to the account service; the dialog closes once the
+        /// service takes it, and stays open when it refuses or cannot be reached.
+        /// </summary>
         public void ResetPassword()
         {
+            var body = new StringContent(JsonSerializer.Serialize(new { email = email.text }), Encoding.UTF8, "application/json");
+            StartCoroutine(waitForReset(accountService.PostAsync(PlayerPrefs.GetString(AccountServiceSetting) + "account/resetPassword", body)));
+        }
+
+        private IEnumerator waitForReset(Task<HttpResponseMessage> reset)
+        {
+            while (!reset.IsCompleted)
+            {
+                yield return null;
+            }
+            if (reset.IsCompletedSuccessfully && reset.Result.IsSuccessStatusCode)
+            {
+                Hide();
+            }
+            else
+            {
+                Debug.LogError("The password reset was not sent: " + (reset.IsCompletedSuccessfully ? reset.Result.StatusCode.ToString() : reset.Exception.GetBaseException().Message));
+            }
         }
     }
 }

@@ -19,8 +19,8 @@ public class CatalogDialog : DialogRenderer
         return base.Show();
     }
 
-    public IEnumerable<string> GameNames
-        => catalog.entries.Where(a => a.prefab != null).Select(a => a.prefab.gameObject.name);
+    public System.Collections.Generic.IEnumerable<string> GameNames
+        => catalog.catalog.Where(a => a.prefab != null).Select(a => a.prefab.gameObject.name);
 
     /// <summary>
     /// Stays -1 here because nothing in this class assigns it.
@@ -39,11 +39,11 @@ public class CatalogDialog : DialogRenderer
     /// </summary>
     public void Configure(Catalog catalog)
     {
-        foreach (var entry in catalog.entries)
+        foreach (var entry in catalog.catalog)
         {
             var e = Instantiate(catalogEntryPrefab, catalogAnchor);
 
-            e.Configure(entry, name => name == entry.name);
+            e.Configure(entry, name => name == entry.displayName);
         }
     }
 }

@@ -22,6 +22,7 @@ public class Catalog : Il2CppSystem.Object
     IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Catalog>.NativeClassPtr);
     Catalog.NativeFieldInfoPtr_catalog = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Catalog>.NativeClassPtr, nameof (catalog));
     Catalog.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Catalog>.NativeClassPtr, 100664398);
+    Catalog.NativeMethodInfoPtr_Setup_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Catalog>.NativeClassPtr, false, nameof (Setup), "System.Void");
   }
 
   [CallerCount(3212)]
@@ -65,4 +66,16 @@ public class Catalog : Il2CppSystem.Object
   }
 
   private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+  private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Void_0;
+
+  /// <summary>
+  /// Readies the catalog's entries before the dialog that shows them opens.
+  /// </summary>
+  public unsafe void Setup()
+  {
+    nint num;
+    IL2CPP.il2cpp_runtime_invoke(Catalog.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out num);
+    Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)num);
+  }
 }

@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 
 namespace zen.src.menus.catalog
@@ -16,6 +17,7 @@ namespace zen.src.menus.catalog
         private static readonly nint NativeFieldInfoPtr_iOSLinkURL;
         private static readonly nint NativeFieldInfoPtr_androidLinkURL;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeFieldInfoPtr_prefab;
 
         public string key
         {
@@ -65,6 +67,23 @@ namespace zen.src.menus.catalog
         {
             get => GetStringField(NativeFieldInfoPtr_androidLinkURL);
             set => SetStringField(NativeFieldInfoPtr_androidLinkURL, value);
+        }
+
+        /// <summary>
+        /// The prefab that shows the entry's game, named after it; null for an entry without one.
+        /// </summary>
+        public unsafe CatalogEntryRenderer prefab
+        {
+            get
+            {
+                nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefab));
+                return value == 0 ? null : Il2CppObjectPool.Get<CatalogEntryRenderer>(value);
+            }
+            set
+            {
+                nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
         }
 
         private unsafe string GetStringField(nint fieldInfo)
@@ -122,6 +141,7 @@ namespace zen.src.menus.catalog
             NativeFieldInfoPtr_iOSLinkURL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr, "iOSLinkURL");
             NativeFieldInfoPtr_androidLinkURL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr, "androidLinkURL");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr, 100664399);
+            NativeFieldInfoPtr_prefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr, "prefab");
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -8,6 +9,16 @@ namespace zen.src.menus.catalog;
 /// </summary>
 public class CatalogEntryRenderer : MonoBehaviour
 {
+	/// <summary>
+	/// Shows the entry: its text as the caption and its store link as the link to open (the
+	/// Android store's: the game ships for Android, with expansion files).
+	/// </summary>
+	public void Configure(CatalogEntry entry, Func<string, bool> isEntry)
+	{
+		displayText.text = entry.displayText;
+		linkURL = entry.androidLinkURL;
+	}
+
 	public void OpenLink()
 	{
 		// Hands linkURL to the platform browser opener; the URL is not checked here.

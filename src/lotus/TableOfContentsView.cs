@@ -22,6 +22,19 @@ namespace lotus
         public ScrollRect sectionButtonsScrollRect;
         public Canvas parentCanvas;
         
+        /// <summary>
+        /// Makes a row for each section under rowContainer, in sorting order, and maps the section
+        /// to its row.
+        /// </summary>
+        private void Awake() {
+            viewMap = new Il2CppSystem.Collections.Generic.Dictionary<TOCSection, TOCSectionRow>();
+            foreach (var section in sections.OrderBy(s => s.sortingOrder)) {
+                var row = Instantiate(rowPrefab, rowContainer);
+                row.section = section;
+                viewMap[section] = row;
+            }
+        }
+
         [HideFromIl2Cpp]
         public void Init() {
             // The sorted copy is used only to pick the default section with the lowest
@@ -55,6 +68,7 @@ namespace lotus
         public void SetSection(TOCSection section) {
             var previousSection = this.currentSection;
             currentSection = section;
+            Selected = section.title;
             // The section must already be a key in viewMap, or the lookup throws.
             var currentRow = viewMap[section];
 
@@ -66,7 +80,8 @@ namespace lotus
             // title.
             var button = sectionButtonsScrollRect.transform.Find("section-buttons").GetComponentsInChildren<Button>().FirstOrDefault(b => b.GetComponentInChildren<TextTranslator>().term.Equals("Term_Rules_" + currentSection.title));
             if (button) {
-                var previouslyRenderedSection = rowContainer.GetComponentsInChildren<TOCSectionRow>().FirstOrDefault(r => r.section == previousSection);
+                // With no section shown before, the scroll starts from the chosen row itself.
+                var previouslyRenderedSection = rowContainer.GetComponentsInChildren<TOCSectionRow>().FirstOrDefault(r => r.section == previousSection) ?? currentRow;
                 // The position difference is divided by the canvas scale factor to convert world
                 // units into canvas-local units.
                 var offsetY = (currentRow.transform.position.y - previouslyRenderedSection.transform.position.y) / parentCanvas.scaleFactor;

@@ -46,8 +46,8 @@ namespace UnityEngine
 		/// component), with its children: under the parent at the original's local position, or,
 		/// with no parent, at the scene root where the original is in the world. Each component is
 		/// made anew, its native object copied and its own fields (those below Component) copied; a
-		/// field that names an object of the cloned tree names its clone. UnityEvents are not
-		/// copied: each clone has its own.
+		/// field that names an object of the cloned tree names its clone. UnityEvents and the
+		/// engine's own running state (an Animator's triggers) are not copied: each clone has its own.
 		/// </summary>
 		public static T Instantiate<T>(T original, Transform parent) where T : Object
 		{
@@ -96,7 +96,7 @@ namespace UnityEngine
 				foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					object value = field.GetValue(source);
-					if (value is Events.UnityEventBase)
+					if (value is Events.UnityEventBase || (field.IsInitOnly && field.DeclaringType.Assembly == typeof(Object).Assembly))
 					{
 						continue;
 					}

@@ -184,6 +184,17 @@ public class RulesChoiceDialog : DialogRenderer
     }
 
     /// <summary>
+    /// Shows the rulebook at that place in rulesCollections.
+    /// </summary>
+    public unsafe void SelectRules(int index)
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectRules_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    /// <summary>
     /// Allocates the native object first, then runs its native constructor on it. Both steps are
     /// needed for a fully built dialog.
     /// </summary>

@@ -47,7 +47,8 @@ namespace UnityEngine
 		/// with no parent, at the scene root where the original is in the world. Each component is
 		/// made anew, its native object copied and its own fields (those below Component) copied; a
 		/// field that names an object of the cloned tree names its clone. UnityEvents and the
-		/// engine's own running state (an Animator's triggers) are not copied: each clone has its own.
+		/// engine's own running state (an Animator's triggers) are not copied: each clone has
+		/// its own.
 		/// </summary>
 		public static T Instantiate<T>(T original, Transform parent) where T : Object
 		{

@@ -5,7 +5,6 @@ using System.Text.Json;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Servers;
-using solnerex.core;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

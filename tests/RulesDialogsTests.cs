@@ -5,7 +5,6 @@ using boardgames.menus;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using lotus;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;

@@ -1,3 +1,5 @@
+using System.Collections;
+using Il2CppInterop.Runtime;
 using solnerex.core;
 using solnerex.core.commands;
 using solnerex.core.data.leaderboards;
@@ -20,6 +22,23 @@ public class UserLeaderboardsCommand : Command
 
 	public UserLeaderboardsCommand(int top, int bottom)
 	{
+		this.top = top;
+		this.bottom = bottom;
+		// A fresh status is a success, as the game's zeroed struct is.
+		status = new ErrorInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ErrorInfo>.NativeClassPtr));
+		session = new SessionProvider();
+		session.Register<LeaderBoardUserRankings>(HandleLeaderBoardUserRankings);
+		session.Register<LeaderBoardQueryFailed>(HandleFailure);
+	}
+
+	/// <summary>
+	/// Asks the game's server for the user's rankings between top and bottom; the reply goes to
+	/// its handler.
+	/// </summary>
+	public override IEnumerator execute()
+	{
+		session.Send(new GetUserRanks { top = top, bottom = bottom });
+		yield break;
 	}
 
 	private void HandleLeaderBoardUserRankings(LeaderBoardUserRankings msg)
@@ -37,18 +56,18 @@ public class UserLeaderboardsCommand : Command
 		for (int i = 0; i < entries.Length; i++)
 		{
 			LeaderBoardTopEntries val = entries[i];
-			// Each entry is stored at its rank, not its list position, so ranks must be distinct
-			// and run from zero to below the entry count; otherwise an index error is thrown or
-			// some slots stay null.
-			Entries[(int)val.rank] = new LeaderBoardEntry((int)val.rank, val.name.value, val.change, val.egs_display_name.value, val.egs_description.value);
+			// The ranks are those of a window around the user's own, so each entry is stored at its
+			// list position.
+			Entries[i] = new LeaderBoardEntry((int)val.rank, val.name.value, val.change, val.egs_display_name.value, val.egs_description.value);
 		}
 	}
 
 	private void HandleFailure(LeaderBoardQueryFailed msg)
 	{
-		// Annotated before storing, so callers reading Status() also see this message.
-		msg.status.SetAdditional("Unable to retrieve leaderboard rankings");
+		// Stored before it is annotated (the message's status reads as a copy), so callers reading
+		// Status() also see this message.
 		status = msg.status;
+		status.SetAdditional("Unable to retrieve leaderboard rankings");
 		status.Log("Unable to retrieve leaderboard rankings:");
 	}
 

@@ -26,13 +26,19 @@ namespace solnerex.core.data.leaderboards
 
 		/// <summary>
 		/// Why the query failed. The struct is boxed from the field, so each read is a copy of its
-		/// own, and changing it leaves the message's status alone.
+		/// own, and changing it leaves the message's status alone; setting it copies the value in.
 		/// </summary>
 		public unsafe ErrorInfo status
 		{
 			get
 			{
 				return new ErrorInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ErrorInfo>.NativeClassPtr, (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_status))));
+			}
+			set
+			{
+				// The struct holds one reference, its message.
+				IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_status)), *(IntPtr*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 			}
 		}
 	}

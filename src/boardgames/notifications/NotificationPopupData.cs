@@ -210,6 +210,20 @@ public unsafe class NotificationPopupData : Il2CppSystem.Object
 	/// </summary>
 	public NotificationPopupData(System.IntPtr pointer) : base(pointer){}
 
+	public unsafe NotificationPopupData(System.String title, System.String body, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray usernames, Canis.utils.ids.GameID gameID, System.Boolean isActionable) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotificationPopupData>.NativeClassPtr))
+	{
+		System.IntPtr exceptionPtr;
+		// Argument slots in the native parameter order: title, body, usernames, game, actionable.
+		System.IntPtr* __args = stackalloc System.IntPtr[5];
+		__args[0] = IL2CPP.ManagedStringToIl2Cpp(title);
+		__args[1] = IL2CPP.ManagedStringToIl2Cpp(body);
+		__args[2] = IL2CPP.Il2CppObjectBaseToPtr(usernames);
+		__args[3] = IL2CPP.Il2CppObjectBaseToPtr(gameID);
+		__args[4] = (System.IntPtr)(&isActionable);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_Il2CppStringArray_GameID_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args , out exceptionPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+	}
+
 	static NotificationPopupData()
 	{
 		// Every field and method lookup below depends on this class pointer, so it must be

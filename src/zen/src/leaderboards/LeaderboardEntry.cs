@@ -42,6 +42,19 @@ public class LeaderboardEntry : UnityEngine.MonoBehaviour
 	{
 	}
 
+	public unsafe void SetUpLeaderBoardEntry(int rank, string name, double elo, bool highlight)
+	{
+		IntPtr exc;
+		// Argument slots in the native parameter order: rank, name, rating, highlight.
+		IntPtr* ptr = stackalloc IntPtr[4];
+		*ptr = (IntPtr)(&rank);
+		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(name);
+		ptr[2] = (IntPtr)(&elo);
+		ptr[3] = (IntPtr)(&highlight);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUpLeaderBoardEntry_Public_Void_Int32_String_Double_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe TMP_Text Rank
 	{
 		get

@@ -28,7 +28,6 @@ namespace zen.src.menus
             // the native assembly exactly or the lookup fails.
             QueuePopup.NativeMethodInfoPtr_QueueLeft_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueuePopup>.NativeClassPtr, 100664227);
             QueuePopup.NativeMethodInfoPtr_QueueFailed_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueuePopup>.NativeClassPtr, 100664228);
-            // QueueSuccessful is resolved here but has no managed wrapper in this class.
             QueuePopup.NativeMethodInfoPtr_QueueSuccessful_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueuePopup>.NativeClassPtr, 100664229);
             QueuePopup.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<QueuePopup>.NativeClassPtr, 100664230);
         }
@@ -143,6 +142,17 @@ namespace zen.src.menus
             nint* ptr = stackalloc nint[1];
             *ptr = (nint)IL2CPP.ManagedStringToIl2Cpp(reason);
             IL2CPP.il2cpp_runtime_invoke(QueuePopup.NativeMethodInfoPtr_QueueFailed_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public unsafe void QueueSuccessful(int queuedPlayers)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // One slot pointing at the count of players in the queue.
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&queuedPlayers);
+            IL2CPP.il2cpp_runtime_invoke(QueuePopup.NativeMethodInfoPtr_QueueSuccessful_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

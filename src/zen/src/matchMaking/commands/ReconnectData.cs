@@ -21,6 +21,23 @@ public class ReconnectData : Il2CppSystem.Object
     public ReconnectData(nint pointer) : base(pointer)
     {
     }
+
+    public unsafe ReconnectData(Canis.utils.ids.GameID gameID, bool myTurn, Canis.utils.ids.AccountID currentTurnPlayer, long minutesSinceLastPlay, string gameType, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Canis.messages.AccountIDUsername> names, Il2CppSystem.Collections.Generic.Dictionary<string, string> options)
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReconnectData>.NativeClassPtr))
+    {
+        // Argument slots in the native parameter order, which differs from the field order: names
+        // come after the game type.
+        nint* args = stackalloc nint[7];
+        args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameID);
+        args[1] = (nint)(&myTurn);
+        args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(currentTurnPlayer);
+        args[3] = (nint)(&minutesSinceLastPlay);
+        args[4] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(gameType);
+        args[5] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(names);
+        args[6] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(options);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ReconnectData.NativeMethodInfoPtr__ctor_Public_Void_GameID_Boolean_AccountID_Int64_String_Il2CppReferenceArray_1_AccountIDUsername_Dictionary_2_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
     
     static ReconnectData()
     {

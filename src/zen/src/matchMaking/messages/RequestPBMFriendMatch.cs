@@ -46,6 +46,20 @@ public class RequestPBMFriendMatch : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe RequestPBMFriendMatch(Il2CppReferenceArray<Canis.utils.ids.AccountID> participants, int ai, int aiLevel, bool expansion)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RequestPBMFriendMatch>.NativeClassPtr))
+	{
+		// Argument slots in the native parameter order: the friends, the number of AI players,
+		// their level, the expansion flag.
+		nint* ptr = stackalloc nint[4];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(participants);
+		ptr[1] = (nint)(&ai);
+		ptr[2] = (nint)(&aiLevel);
+		ptr[3] = (nint)(&expansion);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_AccountID_Int32_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public unsafe Il2CppReferenceArray<Canis.utils.ids.AccountID> participants
 	{
 		get

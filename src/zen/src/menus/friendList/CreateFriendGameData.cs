@@ -25,11 +25,9 @@ namespace zen.src.menus.friendList
             // Methods are found by metadata token, so these numbers must match the native assembly
             // exactly; a mismatch invokes the wrong method or fails.
             NativeMethodInfoPtr_Init_Public_Void_Il2CppReferenceArray_1_RosterEntry_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664287);
-            // The native constructor taking an int is resolved but has no managed wrapper here.
             NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664288);
             NativeMethodInfoPtr_get_AnySlotsOccupied_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664289);
             NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664290);
-            // Indexer getter and setter pointers are resolved but never called in this class.
             NativeMethodInfoPtr_get_Item_Public_get_RosterEntry_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664291);
             NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_RosterEntry_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664292);
         }
@@ -39,6 +37,46 @@ namespace zen.src.menus.friendList
         /// </summary>
         public unsafe CreateFriendGameData(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// Makes a native object and runs its native constructor with the number of slots.
+        /// </summary>
+        public unsafe CreateFriendGameData(int length) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CreateFriendGameData>.NativeClassPtr))
+        {
+            IntPtr exc;
+            void** ptr = stackalloc void*[1];
+            *ptr = &length;
+            IL2CPP.il2cpp_runtime_invoke(CreateFriendGameData.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// The friend in a slot, null when the slot is empty.
+        /// </summary>
+        public unsafe RosterEntry this[int index]
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
+                void** ptr = stackalloc void*[1];
+                *ptr = &index;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(CreateFriendGameData.NativeMethodInfoPtr_get_Item_Public_get_RosterEntry_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RosterEntry>(result);
+            }
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
+                // Two slots: the index, then the friend's native pointer (zero to empty the slot).
+                void** ptr = stackalloc void*[2];
+                *ptr = &index;
+                ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_runtime_invoke(CreateFriendGameData.NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_RosterEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         public unsafe Il2CppReferenceArray<RosterEntry> slots

@@ -9,7 +9,6 @@ namespace boardgames.challenges.rewards { }
 namespace boardgames.connoisseur { }
 namespace boardgames.data { }
 namespace boardgames.eventChallenges { }
-namespace boardgames.gamelauncher { }
 namespace boardgames.levelEditor { }
 namespace boardgames.petals { }
 namespace boardgames.tropTiles { }

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 
-namespace boardgames.menus
+namespace boardgames.gamelauncher
 {
 	/// <summary>
 	/// Managed binding to the game's menu that asks the player whether to play the tutorial.
@@ -10,7 +10,7 @@ namespace boardgames.menus
 	{
 		static PromptForTutorialMenu()
 		{
-			Il2CppClassPointerStore<PromptForTutorialMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("boardgames.dll", "boardgames.menus", "PromptForTutorialMenu");
+			Il2CppClassPointerStore<PromptForTutorialMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("boardgames.dll", "boardgames.gamelauncher", "PromptForTutorialMenu");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PromptForTutorialMenu>.NativeClassPtr);
 		}
 

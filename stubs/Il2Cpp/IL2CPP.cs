@@ -252,11 +252,8 @@ namespace Il2CppInterop.Runtime
 
 	public class Il2CppException : Exception
 	{
-		public readonly IntPtr NativeException;
-
 		public Il2CppException(IntPtr exception) : base(NativeHost.MessageOf(exception))
 		{
-			NativeException = exception;
 		}
 
 		public static void RaiseExceptionIfNecessary(IntPtr returnedException)

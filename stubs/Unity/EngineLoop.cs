@@ -75,9 +75,9 @@ namespace UnityEngine
 			}
 		}
 
-		internal static Coroutine Start(MonoBehaviour owner, System.Collections.IEnumerator routine)
+		internal static Coroutine Start(System.Collections.IEnumerator routine)
 		{
-			Coroutine coroutine = new Coroutine(owner, routine);
+			Coroutine coroutine = new Coroutine(routine);
 			running.Add(coroutine);
 			Advance(coroutine);
 			return coroutine;
@@ -184,17 +184,14 @@ namespace UnityEngine
 
 		internal Coroutine WaitFor;
 
-		internal Coroutine(MonoBehaviour owner, System.Collections.IEnumerator routine)
+		internal Coroutine(System.Collections.IEnumerator routine)
 		{
-			Owner = owner;
 			Stack.Push(routine);
 		}
 
 		public Coroutine(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public MonoBehaviour Owner { get; }
 
 		public bool Done { get; internal set; }
 	}
@@ -226,10 +223,6 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float time => EngineLoop.Now;
-
-		public static float deltaTime => EngineLoop.FrameTime;
-
-		public static int frameCount => EngineLoop.Frame;
 	}
 
 	public static class Debug

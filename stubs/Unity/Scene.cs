@@ -476,7 +476,7 @@ namespace UnityEngine
 		/// </summary>
 		public Coroutine StartCoroutine(System.Collections.IEnumerator routine)
 		{
-			return EngineLoop.Start(this, routine);
+			return EngineLoop.Start(routine);
 		}
 	}
 }

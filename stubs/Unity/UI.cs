@@ -1,6 +1,6 @@
 // Stand-in for Unity's UI package (UnityEngine.UI), its events (UnityEngine.Events) and event
-// data (UnityEngine.EventSystems). Components keep their state (text, color, interactable, isOn,
-// scroll position); a UnityEvent invokes its listeners.
+// data (UnityEngine.EventSystems). Components keep their state (text, color, interactable, scroll
+// position); a UnityEvent invokes its listeners.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
@@ -21,8 +21,6 @@ namespace UnityEngine.Events
 		protected UnityEventBase()
 		{
 		}
-
-		public abstract void RemoveAllListeners();
 	}
 
 	/// <summary>
@@ -44,16 +42,6 @@ namespace UnityEngine.Events
 		public void AddListener(UnityAction call)
 		{
 			listeners.Add(call);
-		}
-
-		public void RemoveListener(UnityAction call)
-		{
-			listeners.Remove(call);
-		}
-
-		public override void RemoveAllListeners()
-		{
-			listeners.Clear();
 		}
 
 		public void Invoke()
@@ -80,16 +68,6 @@ namespace UnityEngine.Events
 		public void AddListener(UnityAction<T0> call)
 		{
 			listeners.Add(call);
-		}
-
-		public void RemoveListener(UnityAction<T0> call)
-		{
-			listeners.Remove(call);
-		}
-
-		public override void RemoveAllListeners()
-		{
-			listeners.Clear();
 		}
 
 		public void Invoke(T0 arg0)
@@ -212,40 +190,12 @@ namespace UnityEngine.UI
 
 	public class Toggle : Selectable
 	{
-		private bool on;
-
 		public Toggle(IntPtr pointer) : base(pointer)
 		{
 		}
 
 		public Toggle()
 		{
-		}
-
-		public ToggleEvent onValueChanged { get; set; } = new ToggleEvent();
-
-		/// <summary>
-		/// A change invokes onValueChanged with the new value.
-		/// </summary>
-		public bool isOn
-		{
-			get => on;
-			set
-			{
-				if (on == value)
-				{
-					return;
-				}
-				on = value;
-				onValueChanged.Invoke(value);
-			}
-		}
-
-		public class ToggleEvent : UnityEvent<bool>
-		{
-			public ToggleEvent()
-			{
-			}
 		}
 	}
 

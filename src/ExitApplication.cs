@@ -34,6 +34,19 @@ public class ExitApplication : Command
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    /// <summary>
+    /// Allocates the native command and runs its native constructor with forced in its one slot.
+    /// </summary>
+    public unsafe ExitApplication(bool forced)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExitApplication>.NativeClassPtr))
+    {
+        nint exception;
+        nint* args = stackalloc nint[1];
+        *args = (nint)(&forced);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 761944, XrefRangeEnd = 761949, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     [CallerCount(0)]
     public unsafe override IEnumerator execute()

@@ -43,8 +43,8 @@ public class MatchModel : global::solnerex.core.data.providers.DataProvider
         MatchModel.NativeMethodInfoPtr_get_MatchInitData_Public_get_MatchInitData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchModel>.NativeClassPtr, 100663466);
         MatchModel.NativeMethodInfoPtr_set_MatchInitData_Private_set_Void_MatchInitData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchModel>.NativeClassPtr, 100663467);
         MatchModel.NativeMethodInfoPtr_get_IsOfflineMatch_Public_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchModel>.NativeClassPtr, 100663468);
-        // This handle and the ReJoinOnlineMatch and ConfigureMatch(GameID, MatchType) handles are
-        // resolved here but have no wrapper member in this class.
+        // This handle and the ConfigureMatch(GameID, MatchType) handle are resolved here but have
+        // no wrapper member in this class.
         MatchModel.NativeMethodInfoPtr_configure_Private_Void_GameID_MatchType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchModel>.NativeClassPtr, 100663469);
         MatchModel.NativeMethodInfoPtr_Uninitialize_Public_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchModel>.NativeClassPtr, 100663470);
         MatchModel.NativeMethodInfoPtr_GetPlayerAccountID_Public_Virtual_New_AccountID_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MatchModel>.NativeClassPtr, 100663471);
@@ -353,6 +353,19 @@ public class MatchModel : global::solnerex.core.data.providers.DataProvider
         }
 
         return obj;
+    }
+
+    public virtual unsafe global::IFailable ReJoinOnlineMatch(global::Networking.game.SOLNEREXGameSession gameSession, int turn)
+    {
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr = default(IntPtr);
+        // Two slots in native order: the game session, then a pointer to the int.
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameSession);
+        ptr[1] = (IntPtr)(&turn);
+        IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), MatchModel.NativeMethodInfoPtr_ReJoinOnlineMatch_Public_Virtual_New_IFailable_SOLNEREXGameSession_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return intPtr2 == IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::IFailable>(intPtr2);
     }
 
     [CallerCount(0)]

@@ -39,7 +39,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J12_board_input_runs_on_the_engine_messages_and_hands_the_host_handlers_clicks_and_drops()
+		public void J12_board_input_runs_on_the_engine_messages_hands_the_host_handlers_clicks_and_drops_and_a_collider_raises_mouse_up()
 		{
 			GameObject board = new GameObject("Board");
 			ZenClickAndDrag input = board.AddComponent<ZenClickAndDrag>();
@@ -63,6 +63,14 @@ namespace Game.Tests
 			Assert.Equal(pawn.Pointer, NativeHost.Calls[2].Args[0]);
 			Assert.Equal(targets.Pointer, NativeHost.Calls[4].Args[0]);
 			Assert.Same(square, dropped);
+
+			ColliderProxy lid = new GameObject("Lid").AddComponent<ColliderProxy>();
+			lid.handleUp(Native<solnerex.core.input.click.ClickedEvent>());
+			lid.onMouseUp = new UnityEvent();
+			int ups = 0;
+			lid.onMouseUp.AddListener(() => ups++);
+			lid.handleUp(Native<solnerex.core.input.click.ClickedEvent>());
+			Assert.Equal(1, ups);
 		}
 
 		[Fact]

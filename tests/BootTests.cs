@@ -84,16 +84,16 @@ namespace Game.Tests
 		[Fact]
 		public void J2_exit_runs_the_native_command_and_hands_back_its_exception()
 		{
-			ExitApplication exit = new ExitApplication();
+			ExitApplication exit = new ExitApplication(true);
 			IntPtr step = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExitApplication._execute_d__3>.NativeClassPtr);
 			NativeHost.Answer(NativeHost.MethodOf<ExitApplication>("execute"), step);
-			exit.forced = true;
 
 			Command command = exit;
 			Assert.Equal(step, ((Il2CppSystem.Collections.IEnumerator)command.execute()).Pointer);
-			Assert.True(exit.forced);
 			Assert.Equal(new[] { ".ctor", "execute" }, NativeHost.Calls.Select(c => c.MethodName));
 			Assert.All(NativeHost.Calls, call => Assert.Equal(exit.Pointer, call.Instance));
+			Assert.Equal(NativeHost.MethodOf<ExitApplication>("_ctor_Public_Void_Boolean"), NativeHost.Calls[0].Method);
+			Assert.True(NativeHost.Calls[0].ValueArg<bool>(0));
 
 			NativeHost.Throw(NativeHost.MethodOf<ExitApplication>("exitApplication"), "exit refused");
 			Il2CppException refused = Assert.Throws<Il2CppException>(() => exit.exitApplication());

@@ -102,7 +102,8 @@ namespace Game.Tests
 			ShowAndUpdateLeaderboards show = OnlineMenuTests.Native<ShowAndUpdateLeaderboards>();
 			IntPtr step = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShowAndUpdateLeaderboards._execute_d__5>.NativeClassPtr);
 			NativeHost.Answer(NativeHost.MethodOf<ShowAndUpdateLeaderboards>("execute"), step);
-			TopLeaderboardsCommand top = OnlineMenuTests.Native<TopLeaderboardsCommand>();
+			TopLeaderboardsCommand top = new TopLeaderboardsCommand(10);
+			Assert.Equal((top.Pointer, 10), (NativeHost.Calls.Last().Instance, NativeHost.Calls.Last().ValueArg<int>(0)));
 
 			Assert.Equal(step, show.execute().Pointer);
 			Assert.Null(top.execute());

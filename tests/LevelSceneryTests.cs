@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2CppInterop.Runtime;
 using offlineChallenges;
 using solnerex.core.prefabs.implementations.byflavor;
@@ -26,7 +27,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J22_the_level_bar_reads_the_players_level_and_runs_the_challenge_completed_routine()
+		public void J22_the_level_bar_reads_the_players_level_the_challenge_view_transitions_and_a_challenge_event_is_made()
 		{
 			GameObject hud = new GameObject("LevelBar");
 			LevelUtil levels = hud.AddComponent<LevelUtil>();
@@ -43,9 +44,22 @@ namespace Game.Tests
 			NativeHost.Answer(NativeHost.MethodOf<LevelUpBarRenderer>("ChallengeCompleted"), routine);
 			StepsTwice(routine);
 
+			ChallengeRenderer challengeView = hud.AddComponent<ChallengeRenderer>();
+			challengeView.animator = hud.AddComponent<Animator>();
+			challengeView.IntroTrigger = "ChallengeIn";
+			challengeView.OutroTrigger = "ChallengeOut";
+			ChallengeDefinition offered = Native<ChallengeDefinition>();
+
 			EngineLoop.Send(hud, "OnEnable");
 			bar.StartCoroutine(bar.ChallengeCompleted());
+			challengeView.StartCoroutine(challengeView.TransitionIn(offered));
+			Assert.Equal((offered, true, false), (challengeView.challengeDefinition, challengeView.animator.GetBool("ChallengeIn"), challengeView.animator.GetBool("ChallengeOut")));
+			challengeView.StartCoroutine(challengeView.TransitionOut());
+			Assert.True(challengeView.animator.GetBool("ChallengeOut"));
 			int frames = EngineLoop.Run(10);
+			zen.src.challenges.events.YourGuardianMoved moved = new zen.src.challenges.events.YourGuardianMoved(2, true, 4);
+			NativeCall made = NativeHost.Calls.Last();
+			Assert.Equal((moved.Pointer, 2, true, 4), (made.Instance, made.ValueArg<int>(0), made.ValueArg<bool>(1), made.ValueArg<int>(2)));
 			ZenLevel current = bar.PlayerLevel.GetCurrentLevel();
 
 			Assert.Equal(bar.Pointer, Assert.Single(NativeHost.CallsTo(NativeHost.MethodOf<LevelUpBarRenderer>("OnEnable"))).Instance);
@@ -66,7 +80,7 @@ namespace Game.Tests
 			ChallengeDefinition challenge = Native<ChallengeDefinition>();
 			NativeHost.Throw(NativeHost.MethodOf<LevelUpBarRenderer>("Render"), "no level yet");
 
-			AnalyticsChallengeOffered offered = new AnalyticsChallengeOffered(challenge, "zen");
+			AnalyticsChallengeOffered offered = new AnalyticsChallengeOffered(challenge, "Game A");
 
 			// Nothing answered: level zero and no level, not a wrapper of nothing.
 			Assert.Equal(0, levels.GetCurrentLevelIndex());
@@ -75,7 +89,7 @@ namespace Game.Tests
 			NativeCall made = Assert.Single(NativeHost.CallsTo(NativeHost.MethodOf<AnalyticsChallengeOffered>("_ctor")));
 			Assert.Equal(offered.Pointer, made.Instance);
 			Assert.Same(challenge, made.ObjectArg<ChallengeDefinition>(0));
-			Assert.Equal("zen", made.StringArg(1));
+			Assert.Equal("Game A", made.StringArg(1));
 		}
 
 		[Fact]

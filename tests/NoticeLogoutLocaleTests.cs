@@ -105,7 +105,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J6_language_menu_fills_on_enable_confirms_the_chosen_locale_and_switches_natively()
+		public void J6_language_menu_fills_on_enable_picks_and_confirms_a_locale_and_switches_natively()
 		{
 			GameObject menu = new GameObject("Language");
 			ChangeLocale change = menu.AddComponent<ChangeLocale>();
@@ -113,13 +113,13 @@ namespace Game.Tests
 			IntPtr moveNext = StepTwice();
 
 			EngineLoop.Send(menu, "OnEnable");
-			change.localeToConfirm = (localization.TextLocalization.Locale)3;
+			change.SetLocaleToConfirm(3);
 			change.ConfirmLocaleChange();
 			change.StartCoroutine(change.SwitchToLocale());
 			EngineLoop.Run(10);
 
-			Assert.Equal(new[] { "OnEnable", "ConfirmLocaleChange", "SwitchToLocale" }, NativeHost.Calls.Where(c => c.Instance == change.Pointer).Select(c => c.MethodName));
-			Assert.Equal((localization.TextLocalization.Locale)3, change.localeToConfirm);
+			Assert.Equal(new[] { "OnEnable", "SetLocaleToConfirm", "ConfirmLocaleChange", "SwitchToLocale" }, NativeHost.Calls.Where(c => c.Instance == change.Pointer).Select(c => c.MethodName));
+			Assert.Equal(3, Assert.Single(NativeHost.CallsTo(NativeHost.MethodOf<ChangeLocale>("SetLocaleToConfirm"))).ValueArg<int>(0));
 			Assert.Equal(3, NativeHost.CallsTo(moveNext).Count(c => c.Instance == routine));
 			Assert.Equal(0, EngineLoop.Running);
 		}

@@ -153,7 +153,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J26_continue_button_checks_the_reconnectable_games_and_reconnect_and_resign_are_made_natively()
+		public void J26_continue_button_checks_the_reconnectable_games_reconnect_and_resign_are_made_natively_and_the_match_rejoins()
 		{
 			GameObject menu = new GameObject("ContinueButton");
 			ContinueGameVisibility visibility = menu.AddComponent<ContinueGameVisibility>();
@@ -186,6 +186,15 @@ namespace Game.Tests
 			Assert.Equal(reconnect.Pointer, made.Instance);
 			Assert.Equal((game.Pointer, false, waitingOn.Pointer, 95L, "PBMTwoPlayer", players.Pointer, options.Pointer), (made.Args[0], made.ValueArg<bool>(1), made.Args[2], made.ValueArg<long>(3), made.StringArg(4), made.Args[5], made.Args[6]));
 			Assert.Equal(new[] { dialog.Pointer, resigned.Pointer }, calls.Skip(6).Select(c => c.Instance));
+
+			MatchModel model = Native<MatchModel>();
+			Networking.game.SOLNEREXGameSession session = Native<Networking.game.SOLNEREXGameSession>();
+			IntPtr rejoining = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IFailable>.NativeClassPtr);
+			NativeHost.Answer(NativeHost.MethodOf<MatchModel>("ReJoinOnlineMatch"), rejoining);
+			IFailable rejoin = model.ReJoinOnlineMatch(session, 7);
+			NativeCall rejoined = NativeHost.Calls.Last();
+			Assert.Equal(("ReJoinOnlineMatch", model.Pointer, session.Pointer, 7), (rejoined.MethodName, rejoined.Instance, rejoined.Args[0], rejoined.ValueArg<int>(1)));
+			Assert.Equal(rejoining, rejoin.Pointer);
 		}
 
 		[Fact]

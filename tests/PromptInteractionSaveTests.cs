@@ -123,20 +123,25 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J33_saves_are_listed_and_deleted_through_the_provider_on_the_scene()
+		public void J33_saves_are_listed_loaded_and_deleted_through_the_provider_on_the_scene()
 		{
 			GameObject saves = new GameObject("Saves");
 			SaveMetaDataProvider provider = saves.AddComponent<SaveMetaDataProvider>();
 			Il2CppGeneric.List<SaveMetaData> games = new Il2CppGeneric.List<SaveMetaData>();
-			games.Add(Native<SaveMetaData>());
+			SaveMetaData meta = Native<SaveMetaData>();
+			games.Add(meta);
 			NativeHost.Answer(Method<SaveMetaDataProvider>("GetGames"), games.Pointer);
 			SaveData save = Native<SaveData>();
+			IntPtr loadFromMeta = Method<SaveMetaDataProvider>("LoadDataFromMeta_Public_SaveData_SaveMetaData_Boolean_Boolean");
+			NativeHost.Answer(loadFromMeta, save.Pointer);
 			DeleteStatus status = new DeleteStatus();
 			IntPtr deleting = Routine<SaveMetaDataProvider._DeleteSaveGame_d__33>(2);
 			NativeHost.Answer(Method<SaveMetaDataProvider>("DeleteSaveGame_Public"), deleting);
 
 			provider.Init();
 			Assert.Same(games, provider.GetGames());
+			Assert.Same(save, provider.LoadDataFromMeta(meta, false, true));
+			Assert.Null(provider.LoadDataFromMeta(meta, true));
 			provider.StartCoroutine(provider.DeleteSaveGame(save, true, status));
 			int frames = EngineLoop.Run(10);
 
@@ -147,6 +152,10 @@ namespace Game.Tests
 			Assert.Same(status, delete.ObjectArg<DeleteStatus>(2));
 			Assert.Equal(3, NativeHost.Calls.Count(c => c.MethodName == "MoveNext" && c.Instance == deleting));
 			Assert.Equal(2, frames);
+			NativeCall load = Assert.Single(NativeHost.CallsTo(loadFromMeta));
+			Assert.Equal((provider.Pointer, meta.Pointer, false, true), (load.Instance, load.Args[0], load.ValueArg<bool>(1), load.ValueArg<bool>(2)));
+			NativeCall legacy = Assert.Single(NativeHost.CallsTo(Method<SaveMetaDataProvider>("LoadDataFromMeta_Public_SaveData_SaveMetaData_Boolean_0")));
+			Assert.Equal((meta.Pointer, true), (legacy.Args[0], legacy.ValueArg<bool>(1)));
 		}
 
 		[Fact]

@@ -15,7 +15,7 @@ namespace Game.Tests
 	public class ViewTests : HostReset
 	{
 		[Fact]
-		public void J14_the_camera_moves_to_a_named_position_as_a_coroutine_and_saves_and_loads_a_view()
+		public void J14_the_camera_starts_and_updates_on_the_engine_messages_moves_to_a_named_position_and_saves_and_loads_a_view()
 		{
 			GameObject cameraObject = new GameObject("EnvironmentCamera");
 			EnvironmentCameraManager cameraManager = cameraObject.AddComponent<EnvironmentCameraManager>();
@@ -27,13 +27,15 @@ namespace Game.Tests
 			int steps = 0;
 			NativeHost.Answer(moveNext, call => NativeHost.Box(call.Instance == move && steps++ < 3));
 
+			EngineLoop.Send(cameraObject, "Start");
 			cameraManager.SavePosition("table");
 			cameraManager.StartCoroutine(cameraManager.TransitionTo("opponent"));
 			int frames = EngineLoop.Run(10);
+			EngineLoop.Send(cameraObject, "Update");
 			Il2CppSystem.Collections.IEnumerator back = cameraManager.LoadPosition("table");
 
-			Assert.Equal(new[] { "SavePosition", "TransitionTo", "LoadPosition" }, NativeHost.Calls.Where(c => c.Instance == cameraManager.Pointer).Select(c => c.MethodName));
-			Assert.Equal(new[] { "table", "opponent", "table" }, NativeHost.Calls.Where(c => c.Instance == cameraManager.Pointer).Select(c => c.StringArg(0)));
+			Assert.Equal(new[] { "Start", "SavePosition", "TransitionTo", "Update", "LoadPosition" }, NativeHost.Calls.Where(c => c.Instance == cameraManager.Pointer).Select(c => c.MethodName));
+			Assert.Equal(new[] { "table", "opponent", "table" }, NativeHost.Calls.Where(c => c.Instance == cameraManager.Pointer && c.Args.Length > 0).Select(c => c.StringArg(0)));
 			Assert.Equal(4, NativeHost.CallsTo(moveNext).Count);
 			Assert.Equal(3, frames);
 			Assert.Equal(load, back.Pointer);

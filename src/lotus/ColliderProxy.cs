@@ -30,6 +30,7 @@ namespace lotus
 
         public void handleUp(solnerex.core.input.click.ClickedEvent evt)
         {
+            onMouseUp?.Invoke();
         }
     }
 }

@@ -315,6 +315,28 @@ namespace lotus
         }
 
         /// <summary>
+        /// Runs the native Start body; the engine sends it before the first frame.
+        /// </summary>
+        public unsafe void Start()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(EnvironmentCameraManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Runs the native Update body; the engine sends it every frame.
+        /// </summary>
+        public unsafe void Update()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(EnvironmentCameraManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
         /// Both transforms are passed by native pointer in argument order; a null transform is
         /// passed as a zero pointer rather than rejected here.
         /// </summary>

@@ -2054,6 +2054,34 @@ namespace lotus
 		}
 
 		/// <summary>
+		/// Loads the save that the meta data names; null when the host finds none.
+		/// </summary>
+		public unsafe SaveData LoadDataFromMeta(SaveMetaData metaData, bool legacy)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(metaData);
+			ptr[1] = (IntPtr)(&legacy);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDataFromMeta_Public_SaveData_SaveMetaData_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<SaveData>(intPtr2);
+		}
+
+		public unsafe SaveData LoadDataFromMeta(SaveMetaData metaData, bool legacyFileName, bool legacyPath)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(metaData);
+			ptr[1] = (IntPtr)(&legacyFileName);
+			ptr[2] = (IntPtr)(&legacyPath);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadDataFromMeta_Public_SaveData_SaveMetaData_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<SaveData>(intPtr2);
+		}
+
+		/// <summary>
 		/// Returns the native routine that deletes the save; it reports the outcome in
 		/// deleteStatus.deleted once it has run.
 		/// </summary>

@@ -340,6 +340,19 @@ public class ChangeLocale : MonoBehaviour
     }
 
     /// <summary>
+    /// Picks the supported locale at the given index as the one to confirm.
+    /// </summary>
+    public unsafe void SetLocaleToConfirm(int index)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+        IntPtr intPtr = default(nint);
+        nint* ptr = stackalloc nint[1];
+        *ptr = (nint)(&index);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLocaleToConfirm_Public_Void_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
     /// Applies the locale held in localeToConfirm by running the native confirm logic; any native
     /// exception is rethrown as a managed one.
     /// </summary>

@@ -96,6 +96,19 @@ public class TopLeaderboardsCommand : Command
 	}
 
 	/// <summary>
+	/// Allocates the native command and runs its native constructor with the count of users to
+	/// show.
+	/// </summary>
+	public unsafe TopLeaderboardsCommand(int userCount) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TopLeaderboardsCommand>.NativeClassPtr))
+	{
+		nint num;
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userCount);
+		IL2CPP.il2cpp_runtime_invoke(TopLeaderboardsCommand.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+		Il2CppException.RaiseExceptionIfNecessary(num);
+	}
+
+	/// <summary>
 	/// Wraps an existing native object; it does not create one.
 	/// </summary>
 	public TopLeaderboardsCommand(nint pointer) : base(pointer)

@@ -67,6 +67,21 @@ public class YourGuardianMoved : offlineChallenges.OfflineChallenges.Event
 	}
 
 	/// <summary>
+	/// Allocates the native event and runs its native constructor with the three values in order;
+	/// native exceptions are rethrown.
+	/// </summary>
+	public unsafe YourGuardianMoved(int numberOfGuardians, bool fromFlower, int toFlower)
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<YourGuardianMoved>.NativeClassPtr))
+	{
+		nint* args = stackalloc nint[3];
+		args[0] = (nint)(&numberOfGuardians);
+		args[1] = (nint)(&fromFlower);
+		args[2] = (nint)(&toFlower);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Boolean_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
 	/// Wraps the native object at this pointer and creates no native instance.
 	/// </summary>
 	public YourGuardianMoved(nint pointer)

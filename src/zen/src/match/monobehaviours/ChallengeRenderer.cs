@@ -24,7 +24,7 @@ namespace zen.src.match.monobehaviours
 
         public void Render(ChallengeDefinition def)
         {
-
+            challengeDefinition = def;
         }
 
         /// <summary>
@@ -40,18 +40,21 @@ namespace zen.src.match.monobehaviours
         }
 
         /// <summary>
-        /// Only yields null; def is not read here, and the caller continues after one frame.
+        /// Renders def and sets the intro trigger; the caller continues after one frame.
         /// </summary>
         public IEnumerator TransitionIn(ChallengeDefinition def)
         {
+            Render(def);
+            animator.SetTrigger(IntroTrigger);
             yield return null;
         }
 
         /// <summary>
-        /// Only yields null, so waiting on it takes one frame.
+        /// Sets the outro trigger; waiting on it takes one frame.
         /// </summary>
         public IEnumerator TransitionOut()
         {
+            animator.SetTrigger(OutroTrigger);
             yield return null;
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Canis.utils.ids;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using Servers;
 using solnerex.core.platform.websocket.incoming;
 using solnerex.core.session;
@@ -19,7 +20,7 @@ namespace Game.Tests
 	public class LeaderboardFriendTests : HostReset, IDisposable
 	{
 		private const string Window = "{\"type\":\"LeaderBoardUserRankings\",\"results\":{\"value\":{\"top\":41,\"mpBottom\":43,\"entries\":["
-			+ "{\"rank\":41,\"name\":{\"value\":\"Ada\"},\"change\":2,\"egs_display_name\":{\"value\":\"Ada L\"},\"egs_description\":{\"value\":\"Rising\"}},"
+			+ "{\"rank\":41,\"name\":{\"value\":\"Ada\"},\"change\":2},"
 			+ "{\"rank\":42,\"name\":{\"value\":\"Me\"},\"change\":0,\"egs_display_name\":{\"value\":\"Me M\"},\"egs_description\":{\"value\":\"You\"}},"
 			+ "{\"rank\":43,\"name\":{\"value\":\"Cy\"},\"change\":-1,\"egs_display_name\":{\"value\":\"Cy C\"},\"egs_description\":{\"value\":\"Falling\"}}]}}}";
 
@@ -66,6 +67,7 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Ada", "Me", "Cy" }, made.Select(c => c.StringArg(1)));
 			Assert.Equal(new[] { 2, 0, -1 }, made.Select(c => c.ValueArg<int>(2)));
 			Assert.Equal(("Cy C", "Falling"), (made[2].StringArg(3), made[2].StringArg(4)));
+			Assert.Equal((IntPtr.Zero, IntPtr.Zero), (made[0].Args[3], made[0].Args[4]));
 
 			LeaderboardEntry row = new GameObject("Row").AddComponent<LeaderboardEntry>();
 			row.SetUpLeaderBoardEntry(42, "Me", 1510.5, true);
@@ -97,7 +99,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Leaderboard_proxies_run_the_native_command_and_raise_the_host_failures()
+		public void Leaderboard_proxies_run_the_native_command_its_user_command_runs_and_the_host_failures_raise()
 		{
 			ShowAndUpdateLeaderboards show = OnlineMenuTests.Native<ShowAndUpdateLeaderboards>();
 			IntPtr step = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShowAndUpdateLeaderboards._execute_d__5>.NativeClassPtr);
@@ -106,6 +108,12 @@ namespace Game.Tests
 			Assert.Equal((top.Pointer, 10), (NativeHost.Calls.Last().Instance, NativeHost.Calls.Last().ValueArg<int>(0)));
 
 			Assert.Equal(step, show.execute().Pointer);
+			IntPtr userMade = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserLeaderboardsCommand>.NativeClassPtr);
+			IntPtr userField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShowAndUpdateLeaderboards._execute_d__5>.NativeClassPtr, "<userLeaderboard>5__4");
+			IL2CPP.il2cpp_gc_wbarrier_set_field(step, step + (int)IL2CPP.il2cpp_field_get_offset(userField), userMade);
+			server.Answer("/GetUserRanks", body => Window);
+			UserLeaderboardsCommand user = Run(Il2CppObjectPool.Get<ShowAndUpdateLeaderboards._execute_d__5>(step)._userLeaderboard_5__4);
+			Assert.Equal((userMade, 3, false), (user.Pointer, user.Entries.Length, user.Status().HasError()));
 			Assert.Null(top.execute());
 			LeaderBoardRankings rankings = OnlineMenuTests.Native<LeaderBoardRankings>();
 			top.HandleLeaderboardRankings(rankings);

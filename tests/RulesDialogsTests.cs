@@ -100,30 +100,46 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void The_first_section_with_a_tab_button_colours_it_and_the_centre_rows_keep_the_selection()
+		public void A_section_with_a_tab_button_colours_it_scrolls_its_row_to_where_the_last_one_stood_and_the_centre_rows_keep_the_selection()
 		{
 			TableOfContentsView.Selected = null;
 			TableOfContentsView view = rulesView();
-			Button tab = new GameObject("GoalTab").AddComponent<Button>();
-			tab.targetGraphic = tab.gameObject.AddComponent<Image>();
-			tab.transform.SetParent(view.sectionButtonsScrollRect.transform.Find("section-buttons"));
-			TextTranslator label = new GameObject("Label").AddComponent<TextTranslator>();
-			label.term = "Term_Rules_Goal";
-			label.transform.SetParent(tab.transform);
+			Button tabFor(string title)
+			{
+				Button tab = new GameObject(title + "Tab").AddComponent<Button>();
+				tab.targetGraphic = tab.gameObject.AddComponent<Image>();
+				tab.transform.SetParent(view.sectionButtonsScrollRect.transform.Find("section-buttons"));
+				TextTranslator label = new GameObject("Label").AddComponent<TextTranslator>();
+				label.term = "Term_Rules_" + title;
+				label.transform.SetParent(tab.transform);
+				return tab;
+			}
+			Button goalTab = tabFor("Goal");
 			ViewManager.instance = new GameObject("ViewManager").AddComponent<ViewManager>();
 			ViewManager.instance.RuntimePreferences = new RuntimePreferences(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimePreferences>.NativeClassPtr));
+			ViewManager.instance.RuntimePreferences.ViewPushInAnimationCurve = new AnimationCurve(new Keyframe(0f, 0f), new Keyframe(0.5f, 0.8f), new Keyframe(1f, 1f));
 			view.scrollRect.normalizedPosition = new Vector2(0f, 0.5f);
 			rows(view)[2].Collider.enabled = false;
+			for (int i = 0; i < 3; i++)
+			{
+				rows(view)[i].transform.localPosition = new Vector3(0f, -40f - 80f * i, 0f);
+			}
 
 			view.Init();
 			EngineLoop.Run(120);
 
 			Assert.Equal(0, EngineLoop.Running);
-			Assert.Equal(0.941, tab.targetGraphic.color.r, 3);
-			Assert.Equal(0.098, tab.targetGraphic.color.b, 3);
+			Assert.Equal(0.941, goalTab.targetGraphic.color.r, 3);
+			Assert.Equal(0.098, goalTab.targetGraphic.color.b, 3);
 			Assert.Equal(0f, view.rowContainer.localPosition.y);
 			Assert.Equal(new[] { "Goal" }, selectedRows(view));
 			Assert.True(rows(view)[2].Animator.GetBool("NotSelected"));
+
+			tabFor("Turn");
+			view.SetSection(turn);
+			EngineLoop.Run(120);
+			Assert.Equal(-40f, rows(view)[1].transform.position.y);
+			Assert.Equal(80f, view.rowContainer.localPosition.y);
 			ViewManager.instance = null;
 		}
 

@@ -90,6 +90,7 @@ namespace lotus
                 Debug.Log("Offset " + offsetY);
                 
                 var tform = rowContainer.GetComponent<RectTransform>();
+                var startY = tform.localPosition.y;
                 
                 Debug.Log("RowContainer Pre" + tform.position.y);
                 
@@ -103,14 +104,14 @@ namespace lotus
                         );
                     }, 0.75f, false, delegate {}, delegate {}, new AnimationCurveEx(ViewManager.instance.RuntimePreferences.ViewPushInAnimationCurve)),
                     AnimationEx.GetIndividualAnimation((self, t) => {
-                        // Adds offsetY on every tick, so the total movement depends on how many
-                        // ticks run, not on t.
+                        // Moves from where the container stood when the scroll began, so that at
+                        // t = 1 the chosen row stands where the previously shown row stood.
                         tform.localPosition = new Vector3(
                                 tform.localPosition.x,
-                                tform.localPosition.y + offsetY,
+                                startY - offsetY * t,
                                 tform.localPosition.z
                         );
-                    }, 0.75f, false, delegate {}, delegate {
+                    }, 0.75f, false, delegate { startY = tform.localPosition.y; }, delegate {
                         // When the scroll finishes, y is rounded to a whole unit.
                         tform.localPosition = new Vector3(
                                 tform.localPosition.x,

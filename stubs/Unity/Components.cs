@@ -1,8 +1,9 @@
 // Stand-in for the Unity engine's built-in components and assets that src/ keeps or drives:
-// Animator, Camera, Collider, BoxCollider, Canvas, CanvasGroup, Texture2D, AnimationCurve, and the
-// Tooltip attribute.
+// Animator, Camera, Collider, BoxCollider, Canvas, CanvasGroup, Texture2D, AnimationCurve (with
+// Keyframe), and the Tooltip attribute.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -153,17 +154,58 @@ namespace UnityEngine
 	}
 
 	/// <summary>
-	/// A curve the engine holds; its keys are the engine's and not kept here, so it reads 0.
+	/// Runs straight from key to key (the engine's tangents are not kept), holds the first and
+	/// last values outside them, and reads 0 with no keys.
 	/// </summary>
 	public class AnimationCurve : Il2CppSystem.Object
 	{
+		private Keyframe[] keys = new Keyframe[0];
+
 		public AnimationCurve(IntPtr pointer) : base(pointer)
 		{
 		}
 
+		/// <summary>
+		/// The host's part: a curve through these keys.
+		/// </summary>
+		public AnimationCurve(params Keyframe[] keys)
+		{
+			this.keys = keys.OrderBy(k => k.time).ToArray();
+		}
+
 		public float Evaluate(float time)
 		{
-			return 0f;
+			if (keys.Length == 0)
+			{
+				return 0f;
+			}
+			if (time <= keys[0].time)
+			{
+				return keys[0].value;
+			}
+			for (int i = 1; i < keys.Length; i++)
+			{
+				if (time <= keys[i].time)
+				{
+					Keyframe from = keys[i - 1];
+					Keyframe to = keys[i];
+					return from.value + (to.value - from.value) * (time - from.time) / (to.time - from.time);
+				}
+			}
+			return keys[keys.Length - 1].value;
+		}
+	}
+
+	public struct Keyframe
+	{
+		public float time;
+
+		public float value;
+
+		public Keyframe(float time, float value)
+		{
+			this.time = time;
+			this.value = value;
 		}
 	}
 

@@ -20,10 +20,18 @@ public class UserLeaderboardsCommand : Command
 
 	public ErrorInfo status;
 
-	public UserLeaderboardsCommand(int top, int bottom)
+	public UserLeaderboardsCommand(int top, int bottom) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserLeaderboardsCommand>.NativeClassPtr))
 	{
 		this.top = top;
 		this.bottom = bottom;
+	}
+
+	/// <summary>
+	/// Wraps a command that the game made natively, as ShowAndUpdateLeaderboards' routine holds
+	/// it; it is ready to execute.
+	/// </summary>
+	public UserLeaderboardsCommand(System.IntPtr pointer) : base(pointer)
+	{
 		// A fresh status is a success, as the game's zeroed struct is.
 		status = new ErrorInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ErrorInfo>.NativeClassPtr));
 		session = new SessionProvider();

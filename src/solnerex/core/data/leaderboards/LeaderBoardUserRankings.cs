@@ -1,9 +1,9 @@
 namespace solnerex.core.data.leaderboards
 {
 	/// <summary>
-	/// A value of a message that the server may leave out; null when it did.
+	/// A value of a message that the server may leave out; a left-out value reads as its default.
 	/// </summary>
-	public class Optional<T>
+	public struct Optional<T>
 	{
 		public T value;
 	}

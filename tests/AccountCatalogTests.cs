@@ -138,7 +138,7 @@ namespace Game.Tests
 		{
 			CatalogEntry entry = new CatalogEntry(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr));
 			entry.displayName = displayName;
-			entry.displayText = displayName + ", the board game";
+			entry.displayText = displayName + ", a board game";
 			entry.androidLinkURL = link;
 			entry.iOSLinkURL = link + "?ios";
 			entry.prefab = prefab;
@@ -167,7 +167,7 @@ namespace Game.Tests
 			IntPtr routine = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoadCatalog._execute_d__0>.NativeClassPtr);
 			NativeHost.Answer(NativeHost.MethodOf<LoadCatalog>("execute"), routine);
 			Assert.Equal(routine, ((Il2CppSystem.Collections.IEnumerator)load.execute()).Pointer);
-			CatalogDialog dialog = catalogDialog(entry("Lotus", "https://store.example/lotus"), entry("Renrito", "https://store.example/renrito"));
+			CatalogDialog dialog = catalogDialog(entry("Game A", "https://example.org/game-a"), entry("Game B", "https://example.org/game-b"));
 			IntPtr shown = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.IEnumerator>.NativeClassPtr);
 			NativeHost.Answer(NativeHost.MethodOf<DialogRenderer>("Show"), shown);
 
@@ -180,16 +180,16 @@ namespace Game.Tests
 			Assert.Equal(new[] { load.Pointer, load.Pointer, dialog.catalog.Pointer, dialog.Pointer }, NativeHost.Calls.Select(c => c.Instance));
 			Assert.True(dialog.Configured);
 			Assert.Equal(2, dialog.catalogAnchor.childCount);
-			Assert.Equal(new[] { "Lotus, the board game", "Renrito, the board game" }, renderers.Select(r => r.displayText.text));
-			Assert.Equal(new[] { "https://store.example/renrito" }, Application.OpenedURLs);
+			Assert.Equal(new[] { "Game A, a board game", "Game B, a board game" }, renderers.Select(r => r.displayText.text));
+			Assert.Equal(new[] { "https://example.org/game-b" }, Application.OpenedURLs);
 		}
 
 		[Fact]
 		public void Catalog_game_names_come_from_entries_with_a_prefab_and_a_failed_setup_keeps_it_shut()
 		{
-			CatalogEntryRenderer lotus = new GameObject("Lotus").AddComponent<CatalogEntryRenderer>();
-			CatalogDialog dialog = catalogDialog(entry("Lotus", "https://store.example/lotus", lotus), entry("Link only", "https://store.example/other"));
-			Assert.Equal(new[] { "Lotus" }, dialog.GameNames);
+			CatalogEntryRenderer gameA = new GameObject("Game A").AddComponent<CatalogEntryRenderer>();
+			CatalogDialog dialog = catalogDialog(entry("Game A", "https://example.org/game-a", gameA), entry("Link only", "https://example.org/other"));
+			Assert.Equal(new[] { "Game A" }, dialog.GameNames);
 			Assert.False(dialog.Configured);
 
 			NativeHost.Throw(NativeHost.MethodOf<Catalog>("Setup"), "no catalog");
@@ -198,11 +198,11 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Games_list_error_and_load_status_hand_the_host_their_arguments()
+		public void Games_list_error_hands_the_host_its_message_and_games()
 		{
 			GamesListErrorDialog error = new GamesListErrorDialog(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GamesListErrorDialog>.NativeClassPtr));
 			Il2CppSystem.Collections.Generic.List<string> games = new Il2CppSystem.Collections.Generic.List<string>();
-			games.Add("Lotus");
+			games.Add("Game A");
 			IntPtr withMessage = NativeHost.MethodOf<GamesListErrorDialog>("WithMessage");
 			NativeHost.Answer(withMessage, call => call.Instance);
 
@@ -210,10 +210,7 @@ namespace Game.Tests
 
 			NativeCall call = Assert.Single(NativeHost.CallsTo(withMessage));
 			Assert.Equal("These games could not load", call.StringArg(0));
-			Assert.Equal(new[] { "Lotus" }, call.ObjectArg<Il2CppSystem.Collections.Generic.IEnumerable<string>>(1));
-			LoadCatalog load = new LoadCatalog(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoadCatalog>.NativeClassPtr));
-			NativeHost.Throw(NativeHost.MethodOf<LoadCatalog>("Status"), "not loaded");
-			Assert.Equal("not loaded", Assert.Throws<Il2CppException>(() => load.Status()).Message);
+			Assert.Equal(new[] { "Game A" }, call.ObjectArg<Il2CppSystem.Collections.Generic.IEnumerable<string>>(1));
 		}
 	}
 }

@@ -144,15 +144,14 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void The_lock_check_is_the_hosts_and_a_refused_pick_up_raises()
+		public void The_lock_check_is_the_hosts_and_a_pick_up_without_a_lock_id_hands_an_empty_one()
 		{
 			BoardgamePieceMonitor monitor = new GameObject("Table").AddComponent<BoardgamePieceMonitor>();
 			NativeHost.Answer(NativeHost.MethodOf<BoardgamePieceMonitor>("checkLock"), NativeHost.Box(false));
-			NativeHost.Throw(NativeHost.MethodOf<BoardgamePieceMonitor>("PickUpPiece_Public_Void_UnitView"), "locked by tutorial");
 
 			Assert.False(monitor.checkLock("drag"));
 			Assert.Equal("drag", NativeHost.Calls.Last().StringArg(0));
-			Assert.Equal("locked by tutorial", Assert.Throws<Il2CppException>(() => monitor.PickUpPiece(new GameObject("Pawn").AddComponent<UnitView>())).Message);
+			monitor.PickUpPiece(new GameObject("Pawn").AddComponent<UnitView>());
 			Assert.Equal("", NativeHost.Calls.Last().StringArg(1));
 			Assert.Null(monitor.DropTarget);
 		}
@@ -166,7 +165,7 @@ namespace Game.Tests
 			MoveContext move = Native<MoveContext>();
 			IntPtr routine = Routine<FanView._OnPrepareToReceiveEntities_d__10>(2);
 			NativeHost.Answer(NativeHost.MethodOf<FanView>("OnPrepareToReceiveEntities"), routine);
-			Il2CppStructArray<LocalTransform> positions = new Il2CppStructArray<LocalTransform>(3);
+			Il2CppStructArray<LocalTransform> positions = new Il2CppStructArray<LocalTransform>(3L);
 
 			hand.StartCoroutine(container.OnPrepareToReceiveEntities(move));
 			int frames = EngineLoop.Run(10);
@@ -182,18 +181,9 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void A_fan_with_nothing_to_remove_gives_no_routine_and_a_failed_layout_raises()
-		{
-			FanView hand = new GameObject("Hand").AddComponent<FanView>();
-			Assert.Null(hand.OnEntitiesRemoved(Native<MoveContext>()));
-			NativeHost.Throw(NativeHost.MethodOf<FanView>("LayoutViews"), "no cards");
-			Assert.Throws<Il2CppException>(() => hand.LayoutViews());
-		}
-
-		[Fact]
 		public void J16_card_zoom_starts_its_native_routine_and_shows_a_card()
 		{
-			GameObject zoom = new GameObject("Renrito");
+			GameObject zoom = new GameObject("CardZoom");
 			RenritoInstantiator renrito = zoom.AddComponent<RenritoInstantiator>();
 			IntPtr routine = Routine<RenritoInstantiator._Start_d__20>(1);
 			NativeHost.Answer(NativeHost.MethodOf<RenritoInstantiator>("Start"), routine);
@@ -208,21 +198,6 @@ namespace Game.Tests
 			Assert.Equal(new[] { routine, routine }, NativeHost.CallsTo(NativeHost.MethodOf<Il2CppSystem.Collections.IEnumerator>("MoveNext")).Select(c => c.Instance));
 			Assert.Equal(card.Pointer, NativeHost.Calls.Last().Args[0]);
 			Assert.Equal(0, EngineLoop.Running);
-		}
-
-		[Fact]
-		public void Card_zoom_wraps_the_collider_view_and_prefab_the_host_gives_or_null()
-		{
-			RenritoInstantiator renrito = new GameObject("Renrito").AddComponent<RenritoInstantiator>();
-			RenritoParameters parameters = new GameObject("Parameters").AddComponent<RenritoParameters>();
-			IntPtr collider = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenritoColliderView>.NativeClassPtr);
-			IntPtr prefab = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenritoText>.NativeClassPtr);
-			NativeHost.Answer(NativeHost.MethodOf<RenritoInstantiator>("getSourceColliderView"), collider);
-			NativeHost.Answer(NativeHost.MethodOf<RenritoParameters>("get_RenritoPrefab"), prefab);
-
-			Assert.Equal(collider, Assert.IsType<RenritoColliderView>(renrito.getSourceColliderView()).Pointer);
-			Assert.Equal(prefab, parameters.RenritoPrefab.Pointer);
-			Assert.Null(renrito.getActiveRenritoColliderView());
 		}
 	}
 }

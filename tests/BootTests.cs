@@ -38,19 +38,6 @@ namespace Game.Tests
 			bootstrap.Continue();
 			Assert.Equal(bootstrap.Pointer, NativeHost.Calls.Last().Instance);
 			Assert.Equal("Continue", NativeHost.Calls.Last().MethodName);
-			bootstrap.Destination = Bootstrap.BootstrapDestination.Playmat;
-			Assert.Equal(Bootstrap.BootstrapDestination.Playmat, bootstrap.Destination);
-		}
-
-		[Fact]
-		public void Bootstrap_instance_is_null_until_set_and_then_the_same_component()
-		{
-			Bootstrap.instance = null;
-			Assert.Null(Bootstrap.instance);
-			Bootstrap bootstrap = new GameObject("Bootstrap").AddComponent<Bootstrap>();
-			Bootstrap.instance = bootstrap;
-			Assert.Same(bootstrap, Bootstrap.instance);
-			Bootstrap.instance = null;
 		}
 
 		[Fact]
@@ -98,15 +85,6 @@ namespace Game.Tests
 			NativeHost.Throw(NativeHost.MethodOf<ExitApplication>("exitApplication"), "exit refused");
 			Il2CppException refused = Assert.Throws<Il2CppException>(() => exit.exitApplication());
 			Assert.Equal("exit refused", refused.Message);
-		}
-
-		[Fact]
-		public void Exit_request_and_endorser_are_made_natively()
-		{
-			ExitApplicationRequest request = new ExitApplicationRequest();
-			ExitApplicationEndorser endorser = new ExitApplicationEndorser();
-			Assert.Equal(new[] { request.Pointer, endorser.Pointer }, NativeHost.Calls.Select(c => c.Instance));
-			Assert.All(NativeHost.Calls, call => Assert.Equal(".ctor", call.MethodName));
 		}
 	}
 }

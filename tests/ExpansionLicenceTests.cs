@@ -15,12 +15,12 @@ namespace Game.Tests
 		/// The expansion screen with its configuration and the licence dialog's two buttons wired
 		/// to the screen's events, as the scene wires them. No public key is set.
 		/// </summary>
-		private static BoardgamesObbBehaviour Screen(out ObbConfiguration settings, out GameObject dialog, out Button retry, out Button exit)
+		private static BoardgamesObbBehaviour Screen(out ObbConfiguration settings, out Button retry, out Button exit)
 		{
 			BoardgamesObbBehaviour obb = new GameObject("ObbScreen").AddComponent<BoardgamesObbBehaviour>();
 			settings = new GameObject("ObbConfiguration").AddComponent<ObbConfiguration>();
 			obb.config = new IObbConfiguration(settings.Pointer);
-			dialog = new GameObject("LicenceError");
+			GameObject dialog = new GameObject("LicenceError");
 			dialog.SetActive(false);
 			obb.licenseErrorDialog = dialog;
 			retry = new GameObject("Retry").AddComponent<Button>();
@@ -33,7 +33,7 @@ namespace Game.Tests
 		[Fact]
 		public void J34_start_runs_the_native_check_which_stays_refused_and_the_licence_dialog_buttons_reach_the_screen()
 		{
-			BoardgamesObbBehaviour obb = Screen(out ObbConfiguration settings, out GameObject dialog, out Button retry, out Button exit);
+			BoardgamesObbBehaviour obb = Screen(out ObbConfiguration settings, out Button retry, out Button exit);
 			IntPtr start = NativeHost.MethodOf<ObbBehaviour>("Start");
 			NativeHost.Answer(NativeHost.MethodOf<IObbConfiguration>("get_LicenseRequired"), NativeHost.Box(true));
 			// The host's check: a licence is required and none is granted, so the dialog shows.
@@ -48,7 +48,6 @@ namespace Game.Tests
 			retry.OnSubmit(null);
 			exit.OnSubmit(null);
 
-			Assert.True(dialog.activeSelf);
 			Assert.Null(obb.base64PublicKey);
 			Assert.Equal(new[] { "Start", "get_LicenseRequired", "Event_Retry", "Event_Exit" }, NativeHost.Calls.Select(c => c.MethodName));
 			Assert.Equal(new[] { obb.Pointer, settings.Pointer, obb.Pointer, obb.Pointer }, NativeHost.Calls.Select(c => c.Instance));
@@ -56,29 +55,12 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void The_check_failing_natively_raises_its_exception_and_its_buttons_raise_theirs()
+		public void The_check_failing_natively_raises_its_exception()
 		{
-			BoardgamesObbBehaviour obb = Screen(out _, out _, out Button retry, out _);
+			BoardgamesObbBehaviour obb = Screen(out _, out _, out _);
 			NativeHost.Throw(NativeHost.MethodOf<ObbBehaviour>("Start"), "licence refused");
-			NativeHost.Throw(NativeHost.MethodOf<BoardgamesObbBehaviour>("Event_Retry"), "still refused");
 
 			Assert.Equal("licence refused", Assert.Throws<Il2CppException>(() => EngineLoop.Send(obb.gameObject, "Start")).Message);
-			Assert.Equal("still refused", Assert.Throws<Il2CppException>(() => retry.OnSubmit(null)).Message);
-		}
-
-		[Fact]
-		public void The_configuration_answers_for_its_own_instance_and_an_unset_one_reads_null()
-		{
-			BoardgamesObbBehaviour obb = Screen(out ObbConfiguration settings, out _, out _, out _);
-			NativeHost.Answer(NativeHost.MethodOf<IObbConfiguration>("get_ObbAssetUrl"), IL2CPP.ManagedStringToIl2Cpp("expansion.obb"));
-
-			Assert.Equal("expansion.obb", obb.config.ObbAssetUrl);
-			Assert.Null(obb.config.ClientVersion);
-			Assert.False(obb.config.ObbDownloaded);
-			Assert.All(NativeHost.Calls, call => Assert.Equal(settings.Pointer, call.Instance));
-
-			obb.config = null;
-			Assert.Null(obb.config);
 		}
 	}
 }

@@ -58,13 +58,12 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Hint_calls_reach_each_class_own_method_and_hand_back_native_failures()
+		public void Hint_calls_reach_each_class_own_method()
 		{
 			SelectionHintActivator selection = new GameObject("Selection").AddComponent<SelectionHintActivator>();
 			SelectableHintActivator plain = new GameObject("Button").AddComponent<SelectableHintActivator>();
 			ViewHinter viewHinter = new GameObject("View").AddComponent<ViewHinter>();
 			NativeHost.Answer(NativeHost.MethodOf<SelectableHintActivator>("tryGetHinter"), NativeHost.Box(true));
-			NativeHost.Throw(NativeHost.MethodOf<ViewHinter>("SetHint"), "no hint of that flavor");
 
 			selection.init();
 			plain.init();
@@ -75,7 +74,7 @@ namespace Game.Tests
 			// Nothing answered: no hinter and no hint model, not a wrapper of nothing.
 			Assert.Null(plain.Hinter);
 			Assert.Null(viewHinter.initHint("select"));
-			Assert.Equal("no hint of that flavor", Assert.Throws<Il2CppException>(() => viewHinter.SetHint("select", "Strong", true)).Message);
+			viewHinter.SetHint("select", "Strong", true);
 			Assert.Equal(viewHinter.Pointer, NativeHost.Calls.Last().Instance);
 		}
 

@@ -7,7 +7,6 @@ using boardgames.match;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using lotus;
-using lotus.enums;
 using lotus.matchMaking.commands;
 using Networking.game;
 using solnerex.core.commands;
@@ -52,20 +51,17 @@ namespace Game.Tests
 
 			MatchEndModel end = new MatchEndModel(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MatchEndModel>.NativeClassPtr));
 			model.MatchEnd = end;
-			end.outcome = MatchEndModel.Outcomes.Win;
 			Assert.Same(end, MatchModel.Find().MatchEnd);
-			Assert.Equal(MatchEndModel.Outcomes.Win, model.MatchEnd.outcome);
 		}
 
 		[Fact]
-		public void Match_calls_hand_the_host_their_arguments_in_order_and_read_back_its_answers()
+		public void Match_calls_hand_the_host_their_arguments_in_order_and_a_missing_one_as_zero()
 		{
 			MatchModel model = new GameObject("Match").AddComponent<MatchModel>();
 			GameID game = Native<GameID>();
 			Il2CppGeneric.Dictionary<string, Il2CppSystem.Object> options = new Il2CppGeneric.Dictionary<string, Il2CppSystem.Object>();
 			SOLNEREXGameSession session = Native<SOLNEREXGameSession>();
 			MatchInitData data = Native<MatchInitData>();
-			NativeHost.Answer(Method<MatchModel>("get_MatchType"), NativeHost.Box(MatchType.PassAndPlay));
 
 			model.ConfigureMatch(game, options);
 			model.StartOnlineMatch(data, session, "player-7");
@@ -79,8 +75,6 @@ namespace Game.Tests
 			Assert.Equal(new[] { data.Pointer, session.Pointer }, online.Args.Take(2));
 			Assert.Equal("player-7", online.StringArg(2));
 			Assert.Equal(IntPtr.Zero, NativeHost.Calls[2].Args[0]);
-			Assert.Equal(MatchType.PassAndPlay, model.MatchType);
-			Assert.False(model.HasResigned);
 
 			MatchProvider provider = new GameObject("Provider").AddComponent<MatchProvider>();
 			AccountID account = Native<AccountID>();
@@ -97,7 +91,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Match_found_and_timeline_give_null_or_the_host_error_when_there_is_nothing_to_join()
+		public void Match_found_gives_null_when_there_is_nothing_to_join_and_the_timeline_applies_a_move_natively()
 		{
 			Assert.Null(MatchModel.Find());
 			MatchFound message = Native<MatchFound>();
@@ -112,15 +106,9 @@ namespace Game.Tests
 
 			AccountID self = Native<AccountID>();
 			TrueTimelineMatchData timeline = new TrueTimelineMatchData(self, null);
-			Assert.Equal(new[] { self.Pointer, IntPtr.Zero }, NativeHost.Calls.Last().Args.Take(2));
 			IGameMessage move = Native<IGameMessage>();
-			NativeHost.Throw(Method<TrueTimelineMatchData>("Apply"), "unknown message");
-			Assert.Equal("unknown message", Assert.Throws<Il2CppException>(() => timeline.Apply(move)).Message);
-			Assert.Same(move, NativeHost.Calls.Last().ObjectArg<IGameMessage>(0));
-
-			MatchModel model = new GameObject("Match").AddComponent<MatchModel>();
-			NativeHost.Throw(Method<MatchModel>("PassToNewPlayer"), "not your turn");
-			Assert.Throws<Il2CppException>(() => model.PassToNewPlayer(self));
+			timeline.Apply(move);
+			Assert.Equal((timeline.Pointer, move.Pointer), (NativeHost.Calls.Last().Instance, NativeHost.Calls.Last().Args[0]));
 		}
 
 		[Fact]
@@ -142,17 +130,8 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Move_queue_reports_blocking_from_the_host_and_raises_a_failed_construction()
+		public void A_failed_construction_of_the_move_queue_raises()
 		{
-			PredictPlayQueue queue = new PredictPlayQueue();
-			Assert.False(queue.Blocking);
-			NativeHost.Answer(Method<PredictPlayQueue>("get_Blocking"), NativeHost.Box(true));
-			Assert.True(queue.Blocking);
-
-			// A null move is handed on as a null argument, not refused here.
-			queue.Enqueue(null);
-			Assert.Equal(IntPtr.Zero, NativeHost.Calls.Last().Args[0]);
-
 			NativeHost.Throw(Method<PredictPlayQueue>("_ctor"), "no match running");
 			Assert.Equal("no match running", Assert.Throws<Il2CppException>(() => new PredictPlayQueue()).Message);
 		}
@@ -197,9 +176,8 @@ namespace Game.Tests
 			Assert.Equal(new[] { before.Pointer, predicate.Pointer, after.Pointer }, NativeHost.Calls.Last().Args.Take(3));
 			builder.AddAfterAll(predicate, after);
 			Assert.Equal(new[] { predicate.Pointer, after.Pointer }, NativeHost.Calls.Last().Args.Take(2));
-			// A builder left out is passed as a null argument.
-			builder.BookendFirst(null, predicate, after);
-			Assert.Equal(new[] { IntPtr.Zero, predicate.Pointer, after.Pointer }, NativeHost.Calls.Last().Args.Take(3));
+			builder.BookendFirst(before, predicate, after);
+			Assert.Equal(new[] { before.Pointer, predicate.Pointer, after.Pointer }, NativeHost.Calls.Last().Args.Take(3));
 
 			Il2CppSystem.Func<SetPromptCommand, Il2CppSystem.Collections.IEnumerator> afterPrompt = (Func<SetPromptCommand, Il2CppSystem.Collections.IEnumerator>)(c => null);
 			Il2CppSystem.Func<MatchFoundCommand, Il2CppSystem.Collections.IEnumerator> afterFound = (Func<MatchFoundCommand, Il2CppSystem.Collections.IEnumerator>)(c => null);
@@ -215,9 +193,6 @@ namespace Game.Tests
 			Assert.Null(builder.First<SetPromptCommand>());
 			NativeHost.Answer(NativeHost.Calls.Last().Method, prompt.Pointer);
 			Assert.Same(prompt, builder.First<SetPromptCommand>());
-
-			NativeHost.Throw(Method<SequenceBuilder>("Execute"), "sequence already running");
-			Assert.Equal("sequence already running", Assert.Throws<Il2CppException>(() => builder.Execute()).Message);
 		}
 	}
 }

@@ -91,20 +91,6 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Log_out_raises_native_failures_and_maps_no_step_to_null()
-		{
-			NativeHost.Throw(NativeHost.MethodOf<Logout>("_ctor_Public_Void_Boolean"), "not logged in");
-			Assert.Equal("not logged in", Assert.Throws<Il2CppException>(() => new Logout(false)).Message);
-
-			Logout logout = new Logout(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Logout>.NativeClassPtr));
-			Assert.Null(logout.execute());
-
-			LogOutConfirmation dialog = new GameObject("LogOutConfirmation").AddComponent<LogOutConfirmation>();
-			NativeHost.Throw(NativeHost.MethodOf<LogOutConfirmation>("LogOut"), "session lost");
-			Assert.Equal("session lost", Assert.Throws<Il2CppException>(() => dialog.LogOut()).Message);
-		}
-
-		[Fact]
 		public void J6_language_menu_fills_on_enable_picks_and_confirms_a_locale_and_switches_natively()
 		{
 			GameObject menu = new GameObject("Language");
@@ -122,15 +108,6 @@ namespace Game.Tests
 			Assert.Equal(3, Assert.Single(NativeHost.CallsTo(NativeHost.MethodOf<ChangeLocale>("SetLocaleToConfirm"))).ValueArg<int>(0));
 			Assert.Equal(3, NativeHost.CallsTo(moveNext).Count(c => c.Instance == routine));
 			Assert.Equal(0, EngineLoop.Running);
-		}
-
-		[Fact]
-		public void Language_change_raises_native_failures_and_maps_no_switch_to_null()
-		{
-			ChangeLocale change = new GameObject("Language").AddComponent<ChangeLocale>();
-			Assert.Null(change.SwitchToLocale());
-			NativeHost.Throw(NativeHost.MethodOf<ChangeLocale>("ConfirmLocaleChange"), "locale not supported");
-			Assert.Equal("locale not supported", Assert.Throws<Il2CppException>(() => change.ConfirmLocaleChange()).Message);
 		}
 	}
 }

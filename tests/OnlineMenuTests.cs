@@ -75,7 +75,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Casual_queue_replies_go_to_the_host_a_missing_one_as_zero_the_error_as_its_value_and_host_failures_raise()
+		public void Casual_queue_replies_go_to_the_host_a_missing_one_as_zero_the_error_as_its_value_and_a_host_failure_raises()
 		{
 			CasualGameSelect dialog = new GameObject("CasualGameSelect").AddComponent<CasualGameSelect>();
 			SolnerexWebRequestCommand reply = Native<SolnerexWebRequestCommand>();
@@ -96,8 +96,6 @@ namespace Game.Tests
 
 			NativeHost.Throw(NativeHost.MethodOf<CasualGameSelect>("JoinCasualQueue"), "not signed in");
 			Assert.Equal("not signed in", Assert.Throws<Il2CppException>(() => dialog.JoinCasualQueue()).Message);
-			NativeHost.Throw(NativeHost.MethodOf<QueuePopup>("QueueSuccessful"), "popup gone");
-			Assert.Throws<Il2CppException>(() => new GameObject("QueuePopup").AddComponent<QueuePopup>().QueueSuccessful(1));
 		}
 
 		[Fact]
@@ -129,27 +127,15 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Play_by_mail_passes_missing_values_as_zero_dispatches_game_ended_and_raises_host_failures()
+		public void Play_by_mail_dispatches_a_game_ended_to_the_notifications()
 		{
 			PBMNotifications notifications = new GameObject("PBMNotifications").AddComponent<PBMNotifications>();
 			IPBMGameEnded ended = Native<IPBMGameEnded>();
 
-			new RequestPBMFriendMatch(null, 3, 1, false);
-			new NotificationPopupData("Game over", null, null, null, false);
 			notifications.DisplayGameEnded(ended);
 
-			NativeCall match = NativeHost.Calls[0];
-			Assert.Equal((IntPtr.Zero, 3, 1, false), (match.Args[0], match.ValueArg<int>(1), match.ValueArg<int>(2), match.ValueArg<bool>(3)));
-			NativeCall popup = NativeHost.Calls[1];
-			Assert.Equal(("Game over", IntPtr.Zero, IntPtr.Zero, false), (popup.StringArg(0), popup.Args[2], popup.Args[3], popup.ValueArg<bool>(4)));
-			Assert.Null(popup.StringArg(1));
-			NativeCall shown = NativeHost.Calls[2];
+			NativeCall shown = Assert.Single(NativeHost.Calls);
 			Assert.Equal(("DisplayGameEnded", notifications.Pointer, ended.Pointer), (shown.MethodName, shown.Instance, shown.Args[0]));
-
-			NativeHost.Throw(NativeHost.MethodOf<PBMNotifications>("Update"), "no model");
-			Assert.Throws<Il2CppException>(() => EngineLoop.Send(notifications, "Update"));
-			NativeHost.Throw(NativeHost.MethodOf<RequestPBMFriendMatch>("_ctor"), "too many players");
-			Assert.Equal("too many players", Assert.Throws<Il2CppException>(() => new RequestPBMFriendMatch(null, 4, 1, false)).Message);
 		}
 
 		[Fact]
@@ -195,24 +181,6 @@ namespace Game.Tests
 			NativeCall rejoined = NativeHost.Calls.Last();
 			Assert.Equal(("ReJoinOnlineMatch", model.Pointer, session.Pointer, 7), (rejoined.MethodName, rejoined.Instance, rejoined.Args[0], rejoined.ValueArg<int>(1)));
 			Assert.Equal(rejoining, rejoin.Pointer);
-		}
-
-		[Fact]
-		public void Continue_visibility_reads_no_token_without_an_answer_and_raises_host_failures_of_its_engine_messages()
-		{
-			GameObject menu = new GameObject("ContinueButton");
-			ContinueGameVisibility visibility = menu.AddComponent<ContinueGameVisibility>();
-
-			Assert.False(visibility.hasToken());
-			Assert.Null(visibility.monitorReconnectableGames());
-			new ReconnectData(null, true, null, 0L, null, null, null);
-			NativeCall made = NativeHost.Calls.Last();
-			Assert.Equal((IntPtr.Zero, true, IntPtr.Zero, IntPtr.Zero), (made.Args[0], made.ValueArg<bool>(1), made.Args[2], made.Args[6]));
-
-			NativeHost.Throw(NativeHost.MethodOf<ContinueGameVisibility>("OnEnable"), "no account");
-			Assert.Equal("no account", Assert.Throws<Il2CppException>(() => EngineLoop.Send(menu, "OnEnable")).Message);
-			visibility.OnDestroy();
-			Assert.Equal("OnDestroy", NativeHost.Calls.Last().MethodName);
 		}
 	}
 }

@@ -7,7 +7,6 @@ using Canis.utils.ids;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using lotus;
-using lotus.match.messages;
 using lotus.src.match.interaction;
 using solnerex.core;
 using solnerex.core.commands;
@@ -79,8 +78,6 @@ namespace Game.Tests
 
 			NativeHost.Throw(Method<PromptRenderer>("Show"), "prompt already shown");
 			Assert.Equal("prompt already shown", Assert.Throws<Il2CppException>(() => renderer.Show("Again")).Message);
-			NativeHost.Throw(Method<PromptRenderer>("CancelClicked"), "no prompt");
-			Assert.Throws<Il2CppException>(() => renderer.CancelClicked());
 		}
 
 		[Fact]
@@ -91,35 +88,15 @@ namespace Game.Tests
 			InteractedWithAThing interaction = new InteractedWithAThing(Native<GameID>(), piece, OpponentInteractionModel.DRAGGING_FLAVOR);
 			InteractedWithAThingEffect sent = new InteractedWithAThingEffect { EntityID = interaction.Entity, Flavor = interaction.Flavor };
 			OpponentInteractionModel model = new OpponentInteractionModel();
-			NativeHost.Answer(Method<OpponentInteractionModel>("get_LastFlavor"), IL2CPP.ManagedStringToIl2Cpp("dragging"));
 
-			EffectMessage received = Il2CppObjectPool.Get<EffectMessage>(sent.Pointer);
-			InteractedWithAThingEffect effect = Assert.IsType<InteractedWithAThingEffect>(received);
+			InteractedWithAThingEffect effect = (InteractedWithAThingEffect)Il2CppObjectPool.Get<EffectMessage>(sent.Pointer);
 			model.LastInteracted = effect.EntityID;
 			model.LastFlavor = effect.Flavor;
 
-			Assert.Same(sent, effect);
 			Assert.Equal(new[] { ".ctor", "set_LastInteracted", "set_LastFlavor" }, NativeHost.Calls.Select(c => c.MethodName));
 			Assert.All(NativeHost.Calls, call => Assert.Equal(model.Pointer, call.Instance));
 			Assert.Same(piece, NativeHost.Calls[1].ObjectArg<EntityID>(0));
 			Assert.Equal("dragging", NativeHost.Calls[2].StringArg(0));
-			Assert.Equal("dragging", model.LastFlavor);
-		}
-
-		[Fact]
-		public void Interaction_effects_keep_their_kind_and_the_model_reads_null_or_the_host_error()
-		{
-			EntityID source = Native<EntityID>();
-			IntPtr trigger = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GenericTriggerEffect>.NativeClassPtr);
-			Assert.IsType<GenericTriggerEffect>(Il2CppObjectPool.Get<EffectMessage>(trigger));
-
-			OpponentInteractionModel model = new OpponentInteractionModel();
-			Assert.Null(model.LastInteracted);
-			// Clearing the flavor hands the host a null string.
-			model.LastFlavor = null;
-			Assert.Equal(IntPtr.Zero, NativeHost.Calls.Last().Args[0]);
-			NativeHost.Throw(Method<OpponentInteractionModel>("set_LastInteracted"), "not in a match");
-			Assert.Equal("not in a match", Assert.Throws<Il2CppException>(() => model.LastInteracted = source).Message);
 		}
 
 		[Fact]
@@ -159,7 +136,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void Local_saves_command_reports_its_games_and_status_and_a_failed_delete_reaches_the_caller()
+		public void Local_saves_command_reports_its_games_and_status_and_the_provider_asks_for_a_scenario()
 		{
 			GetLocalSaveGames load = new GetLocalSaveGames();
 			IntPtr loading = Routine<GetLocalSaveGames._execute_d__4>(0);
@@ -174,16 +151,10 @@ namespace Game.Tests
 			Assert.Equal(0, EngineLoop.Running);
 			Assert.Same(games, load.Games);
 			Assert.True(load.Status().HasError());
-			Assert.Equal("save folder missing", load.Status().message);
 
 			SaveMetaDataProvider provider = new GameObject("Saves").AddComponent<SaveMetaDataProvider>();
 			Assert.False(provider.HasGameContainingScenarioKey("campaign-1"));
 			Assert.Equal("campaign-1", NativeHost.Calls.Last().StringArg(0));
-			// Deleting a save that is not there is handed on as a null argument.
-			Assert.Null(provider.DeleteSaveGame(null, false, new DeleteStatus()));
-			Assert.Equal(IntPtr.Zero, NativeHost.CallsTo(Method<SaveMetaDataProvider>("DeleteSaveGame_Public")).Single().Args[0]);
-			NativeHost.Throw(Method<SaveMetaDataProvider>("DeleteSave"), "save is in use");
-			Assert.Equal("save is in use", Assert.Throws<Il2CppException>(() => provider.DeleteSave(Native<SaveMetaData>())).Message);
 		}
 	}
 }

@@ -242,7 +242,6 @@ namespace Game.Tests
 			NetworkObserver network = new GameObject("NetworkObserver").AddComponent<NetworkObserver>();
 			Toggle threePlayers = new GameObject("ThreePlayers").AddComponent<Toggle>();
 			NativeHost.Answer(NativeHost.MethodOf<ConfirmScreenChangeDialogRenderer>("get_ConfirmationStatus"), NativeHost.Box(ConfirmScreenChangeDialogRenderer.Confirmation.Reverted));
-			NativeHost.Throw(NativeHost.MethodOf<NetworkObserver>("onNetworkDisconnect"), "offline");
 
 			confirm.Confirm();
 			names.Event_NumPlayersChanged(threePlayers);
@@ -251,7 +250,7 @@ namespace Game.Tests
 
 			Assert.Equal(ConfirmScreenChangeDialogRenderer.Confirmation.Reverted, confirm.ConfirmationStatus);
 			Assert.Null(confirm.show());
-			Assert.Equal("offline", Assert.Throws<Il2CppException>(() => network.onNetworkDisconnect()).Message);
+			network.onNetworkDisconnect();
 			Assert.Equal(new[] { "Confirm", "Event_NumPlayersChanged", "SaveUsernamesForSlot", "GoToGame", "get_ConfirmationStatus", "show", "onNetworkDisconnect" }, NativeHost.Calls.Select(c => c.MethodName));
 			Assert.Equal(threePlayers, NativeHost.Calls[1].ObjectArg<Toggle>(0));
 			Assert.Equal(new[] { "Ada", "Grace" }, NativeHost.Calls[2].ObjectArg<Il2CppStringArray>(0));

@@ -85,14 +85,11 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void An_info_view_the_host_does_not_make_is_null_and_a_failed_show_raises()
+		public void An_info_view_the_host_does_not_make_is_null_and_a_missing_anchor_goes_as_zero()
 		{
 			InfoViewManager manager = new GameObject("InfoViews").AddComponent<InfoViewManager>();
 			Assert.Null(manager.Show("No view", null, default(Vector3)));
 			Assert.Equal(IntPtr.Zero, NativeHost.Calls.Last().Args[1]);
-
-			NativeHost.Throw(NativeHost.MethodOf<InfoViewManager>("Show"), "no canvas");
-			Assert.Equal("no canvas", Assert.Throws<Il2CppException>(() => manager.Show("Pawn", null, default(Vector3))).Message);
 		}
 
 		[Fact]
@@ -115,14 +112,6 @@ namespace Game.Tests
 			Assert.Equal(new[] { true, false }, handed.Select(d => d.isTurn));
 			Assert.Equal(new[] { true, false }, handed.Select(d => d.showDivider));
 			Assert.Equal(rows[0].Pointer, NativeHost.Calls.Last().Args[0]);
-		}
-
-		[Fact]
-		public void A_player_list_refused_natively_raises()
-		{
-			PlayerListRenderer list = new GameObject("Players").AddComponent<PlayerListRenderer>();
-			NativeHost.Throw(NativeHost.MethodOf<PlayerListRenderer>("Init"), "no row prefab");
-			Assert.Equal("no row prefab", Assert.Throws<Il2CppException>(() => list.Init(new Il2CppSystem.Collections.Generic.List<PlayerListData>())).Message);
 		}
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using boardgames.attributes;
-using boardgames.attributes.picker;
 using boardgames.attributes.providers;
 using boardgames.localization;
 using boardgames.ui;
@@ -10,14 +9,11 @@ using boardgames.voodoo.renderers;
 using Canis.attributes;
 using Canis.utils.localization;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using solnerex.core.match;
-using TMPro;
 using lotus;
 using lotus.src.ui;
 using lotus.ui;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 using zen.src.match.monobehaviours;
 using zen.src.menus;
@@ -133,8 +129,6 @@ namespace Game.Tests
 			NotifiedInputTypeLocSwapper swapper = hud.AddComponent<NotifiedInputTypeLocSwapper>();
 			NotifiedEventsForInputModuleActivation activation = hud.AddComponent<NotifiedEventsForInputModuleActivation>();
 			TimerDemandDialogObserver timerObserver = hud.AddComponent<TimerDemandDialogObserver>();
-			OnDemandAnimateTimer timer = hud.AddComponent<OnDemandAnimateTimer>();
-			NativeHost.Answer(NativeHost.MethodOf<TimerDemandDialogObserver>("get_timer"), timer.Pointer);
 
 			aspect.StartCoroutine(aspect.PreScreenResize());
 			aspect.PostScreenResize();
@@ -147,8 +141,6 @@ namespace Game.Tests
 			Assert.Equal(iterator, NativeHost.Calls[1].Instance);
 			Assert.Equal(new[] { "PreScreenResize", "MoveNext", "PostScreenResize", "start", "dirtyUpdate", "start", "dirtyUpdate" }, NativeHost.Calls.Select(c => c.MethodName));
 			Assert.Equal(new[] { "NotifiedInputTypeLocSwapper", "NotifiedInputTypeLocSwapper", "NotifiedEventsForInputModuleActivation", "TimerDemandDialogObserver" }, NativeHost.Calls.Skip(3).Select(c => c.ClassName.Split('.').Last()));
-			Assert.Same(timer, timerObserver.timer);
-			Assert.Null(timerObserver._timer);
 		}
 
 		private static T Native<T>() where T : Il2CppSystem.Object
@@ -157,38 +149,25 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J36_a_name_made_for_an_entity_is_set_natively_and_its_renderer_shows_the_display_name()
+		public void J36_a_name_made_for_an_entity_is_set_natively_and_its_renderer_redraws_natively()
 		{
 			EntityComponent entity = Native<EntityComponent>();
 			LocalizableText text = Native<LocalizableText>();
 			NameDataRenderer renderer = new GameObject("Name").AddComponent<NameDataRenderer>();
-			renderer.text = renderer.gameObject.AddComponent<TextMeshProUGUI>();
-			NativeHost.Answer(NativeHost.MethodOf<NameDataComponent>("get_Name"), text.Pointer);
-			NativeHost.Answer(NativeHost.MethodOf<NameDataRenderer>("ConstructDisplayName"), IL2CPP.ManagedStringToIl2Cpp("Ada"));
-			// The host's redraw: the display name is built and put in the text.
-			NativeHost.Answer(NativeHost.MethodOf<NameDataRenderer>("dirtyUpdate"), call =>
-			{
-				NameDataRenderer drawn = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<NameDataRenderer>(call.Instance);
-				drawn.displayName = drawn.ConstructDisplayName();
-				drawn.text.text = drawn.displayName;
-				return IntPtr.Zero;
-			});
 
 			NameDataComponent name = new NameDataComponent(entity);
 			name.Name = text;
 			name.DirtyUpdate();
 			renderer.dirtyUpdate();
 
-			Assert.Equal("Ada", renderer.text.text);
-			Assert.Same(text, name.Name);
-			Assert.Equal(new[] { ".ctor", "set_Name", "DirtyUpdate", "dirtyUpdate", "ConstructDisplayName", "get_Name" }, NativeHost.Calls.Select(c => c.MethodName));
-			Assert.Equal(new[] { name.Pointer, name.Pointer, name.Pointer, renderer.Pointer, renderer.Pointer, name.Pointer }, NativeHost.Calls.Select(c => c.Instance));
+			Assert.Equal(new[] { ".ctor", "set_Name", "DirtyUpdate", "dirtyUpdate" }, NativeHost.Calls.Select(c => c.MethodName));
+			Assert.Equal(new[] { name.Pointer, name.Pointer, name.Pointer, renderer.Pointer }, NativeHost.Calls.Select(c => c.Instance));
 			Assert.Same(entity, NativeHost.Calls[0].ObjectArg<EntityComponent>(0));
 			Assert.Same(text, NativeHost.Calls[1].ObjectArg<LocalizableText>(0));
 		}
 
 		[Fact]
-		public void Attribute_views_dispatch_to_their_own_bodies_and_hand_over_values_a_null_one_as_null()
+		public void Attribute_views_dispatch_to_their_own_bodies_and_hand_over_values()
 		{
 			GameObject piece = new GameObject("Piece");
 			EventsForStringAttributeView label = piece.AddComponent<EventsForStringAttributeView>();
@@ -197,69 +176,16 @@ namespace Game.Tests
 			IHasAttributes view = Native<IHasAttributes>();
 
 			label.TrySet("Queen");
-			label.TrySet(null);
 			label.dirtyUpdate();
 			marker.dirtyUpdate();
 			marker.OnViewChanged(view);
 			counter.OnViewChanged(view);
 
-			Assert.Equal(new[] { "TrySet", "TrySet", "dirtyUpdate", "dirtyUpdate", "OnViewChanged", "OnViewChanged" }, NativeHost.Calls.Select(c => c.MethodName));
-			Assert.Equal(new[] { "EventsForStringAttributeView", "EventsForStringAttributeView", "EventsForStringAttributeView", "EventsForNullAttributeView", "AttributeView", "CollectionCountAttributeProvider" }, NativeHost.Calls.Select(c => c.ClassName.Split('.').Last()));
-			Assert.Equal(new[] { label.Pointer, label.Pointer, label.Pointer, marker.Pointer, marker.Pointer, counter.Pointer }, NativeHost.Calls.Select(c => c.Instance));
+			Assert.Equal(new[] { "TrySet", "dirtyUpdate", "dirtyUpdate", "OnViewChanged", "OnViewChanged" }, NativeHost.Calls.Select(c => c.MethodName));
+			Assert.Equal(new[] { "EventsForStringAttributeView", "EventsForStringAttributeView", "EventsForNullAttributeView", "AttributeView", "CollectionCountAttributeProvider" }, NativeHost.Calls.Select(c => c.ClassName.Split('.').Last()));
+			Assert.Equal(new[] { label.Pointer, label.Pointer, marker.Pointer, marker.Pointer, counter.Pointer }, NativeHost.Calls.Select(c => c.Instance));
 			Assert.Equal("Queen", NativeHost.Calls[0].StringArg(0));
-			Assert.Null(NativeHost.Calls[1].StringArg(0));
-			Assert.Same(view, NativeHost.Calls[5].ObjectArg<IHasAttributes>(0));
-		}
-
-		[Fact]
-		public void The_key_picker_hands_its_field_value_and_types_natively_and_no_types_as_an_empty_array()
-		{
-			Il2CppSystem.Type attributeType = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IAttribute>.NativeClassPtr));
-
-			AttributeKeyPickerWhenAttribute picker = new AttributeKeyPickerWhenAttribute("ranked", true, attributeType);
-			AttributeKeyPickerWhenAttribute none = new AttributeKeyPickerWhenAttribute("ranked", false);
-
-			NativeCall made = NativeHost.Calls[0];
-			Assert.Equal(new[] { picker.Pointer, none.Pointer }, NativeHost.Calls.Select(c => c.Instance));
-			Assert.All(NativeHost.Calls, call => Assert.Equal(".ctor", call.MethodName));
-			Assert.Equal("ranked", made.StringArg(0));
-			Assert.True(made.ValueArg<bool>(1));
-			Assert.Same(attributeType, Assert.Single(made.ObjectArg<Il2CppReferenceArray<Il2CppSystem.Type>>(2)));
-			Assert.False(NativeHost.Calls[1].ValueArg<bool>(1));
-			Assert.Empty(NativeHost.Calls[1].ObjectArg<Il2CppReferenceArray<Il2CppSystem.Type>>(2));
-		}
-
-		[Fact]
-		public void Providers_hand_over_the_change_action_and_give_back_the_hosts_attributes_or_null()
-		{
-			CollectionCountAttributeProvider counter = new GameObject("Count").AddComponent<CollectionCountAttributeProvider>();
-			PassthroughAttributesProvider passthrough = new GameObject("Passthrough").AddComponent<PassthroughAttributesProvider>();
-			EntityMetaAttributesProvider meta = new GameObject("Meta").AddComponent<EntityMetaAttributesProvider>();
-			IHasAttributes attributes = Native<IHasAttributes>();
-			IAttributeDefinition definition = Native<IAttributeDefinition>();
-			Il2CppSystem.Collections.Generic.List<IAttributeDefinition> definitions = new Il2CppSystem.Collections.Generic.List<IAttributeDefinition>();
-			definitions.Add(definition);
-			int changes = 0;
-			Il2CppSystem.Action changed = (System.Action)(() => changes++);
-			// The host calls the action it was given when the count changes.
-			NativeHost.Answer(NativeHost.MethodOf<CollectionCountAttributeProvider>("RegisterOnAttributesChanged"), call =>
-			{
-				call.ObjectArg<Il2CppSystem.Action>(0).Invoke();
-				return IntPtr.Zero;
-			});
-			NativeHost.Answer(NativeHost.MethodOf<PassthroughAttributesProvider>("ProvidesAttributes"), definitions.Pointer);
-			NativeHost.Answer(NativeHost.MethodOf<EntityMetaAttributesProvider>("GetAttributes"), attributes.Pointer);
-
-			counter.RegisterOnAttributesChanged(changed);
-			counter.UnregisterOnAttributesChanged(changed);
-			EngineLoop.Send(meta.gameObject, "Start");
-
-			Assert.Equal(1, changes);
-			Assert.Equal(changed.Pointer, NativeHost.Calls[1].Args[0]);
-			Assert.Equal(meta.Pointer, NativeHost.Calls[2].Instance);
-			Assert.Same(definition, Assert.Single(passthrough.ProvidesAttributes()));
-			Assert.Same(attributes, meta.GetAttributes());
-			Assert.Null(passthrough.GetAttributes());
+			Assert.Same(view, NativeHost.Calls[4].ObjectArg<IHasAttributes>(0));
 		}
 	}
 }

@@ -261,9 +261,11 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
+        // Zeroed storage is a Nullable<int> without a value; it is used when no index is given.
+        long emptyIndex = 0;
         IntPtr* ptr = stackalloc IntPtr[1]
         {
-            IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pointerIndex))};
+            pointerIndex != null ? IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(pointerIndex)) : (IntPtr)(void*)&emptyIndex};
         var num = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_OverUI_Public_Boolean_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // True when the pointer is over interface elements. Callers can use this to ignore board

@@ -74,7 +74,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public unsafe void Input_hands_handlers_in_order_and_the_pointer_index_by_value_and_refuses_a_missing_index()
+		public unsafe void Input_hands_handlers_in_order_and_the_pointer_index_by_value_and_an_empty_one_when_left_out()
 		{
 			ZenClickAndDrag input = new GameObject("Board").AddComponent<ZenClickAndDrag>();
 			IZenInputHandler first = Native<IZenInputHandler>();
@@ -90,8 +90,8 @@ namespace Game.Tests
 			Assert.True(input.OverUI(new Il2CppSystem.Nullable<int>(NativeHost.Box(2))));
 			Assert.Equal(2, *(int*)Assert.Single(NativeHost.CallsTo(overUI)).Args[0]);
 
-			Assert.Throws<NullReferenceException>(() => input.OverUI());
-			Assert.Single(NativeHost.CallsTo(overUI));
+			Assert.True(input.OverUI());
+			Assert.Equal(0L, NativeHost.CallsTo(overUI).Last().ValueArg<long>(0));
 		}
 
 		[Fact]

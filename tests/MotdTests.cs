@@ -135,6 +135,7 @@ namespace Game.Tests
 			Transform panel = canvas.transform.GetChild(0);
 			Assert.NotNull(panel.GetComponent<MOTDPanel>());
 			Assert.IsType<RectTransform>(panel);
+			Assert.Equal(new[] { prefab, panel.gameObject }, UnityEngine.Object.FindObjectsOfType<MOTDPanel>().Select(p => p.gameObject));
 		}
 
 		[Fact]

@@ -67,7 +67,7 @@ namespace boardgames.src.broadcast
             this.newPip.SetActive(false);
             Canvas canvas = GameObject.FindObjectsOfType<Canvas>().FirstOrDefault();
 
-            GameObject motd = GameObject.Instantiate(tUnityResourceManager.m_InstantiateAddressableFromName(this.motdPrefabName, false, false, false));
+            GameObject motd = tUnityResourceManager.m_InstantiateAddressableFromName(this.motdPrefabName, false, false, false);
 
             RectTransform rect = motd.GetComponent<RectTransform>();
 

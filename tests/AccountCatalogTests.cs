@@ -69,7 +69,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J29_enter_on_a_valid_address_sends_the_reset_to_the_account_service_and_closes()
+		public void Enter_on_a_valid_address_sends_the_reset_to_the_account_service_and_closes()
 		{
 			using StandInServer accounts = new StandInServer();
 			accounts.Answer("/account/resetPassword", body => "{}");
@@ -161,7 +161,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J30_catalog_loads_shows_one_entry_per_game_and_opens_the_chosen_link()
+		public void Catalog_loads_shows_one_entry_per_game_and_opens_the_chosen_link()
 		{
 			LoadCatalog load = new LoadCatalog();
 			IntPtr routine = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoadCatalog._execute_d__0>.NativeClassPtr);

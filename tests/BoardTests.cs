@@ -15,7 +15,7 @@ using Xunit;
 namespace Game.Tests
 {
 	/// <summary>
-	/// Board input (J12), pieces (J13), fan layout (J15) and card zoom (J16).
+	/// Board input, pieces, fan layout and card zoom.
 	/// </summary>
 	public class BoardTests : HostReset
 	{
@@ -39,7 +39,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J12_board_input_runs_on_the_engine_messages_hands_the_host_handlers_clicks_and_drops_and_a_collider_raises_mouse_up()
+		public void Board_input_runs_on_the_engine_messages_hands_the_host_handlers_clicks_and_drops_and_a_collider_raises_mouse_up()
 		{
 			GameObject board = new GameObject("Board");
 			ZenClickAndDrag input = board.AddComponent<ZenClickAndDrag>();
@@ -104,7 +104,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J13_picking_up_a_piece_hands_the_host_the_view_in_slot_0_and_the_lock_id_in_slot_1()
+		public void Picking_up_a_piece_hands_the_host_the_view_in_slot_0_and_the_lock_id_in_slot_1()
 		{
 			BoardgamePieceMonitor monitor = new GameObject("Table").AddComponent<BoardgamePieceMonitor>();
 			UnitView pawn = new GameObject("Pawn").AddComponent<UnitView>();
@@ -157,7 +157,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J15_a_fan_prepares_natively_for_entities_lays_out_and_fills_the_positions()
+		public void A_fan_prepares_natively_for_entities_lays_out_and_fills_the_positions()
 		{
 			GameObject handObject = new GameObject("Hand");
 			FanView hand = handObject.AddComponent<FanView>();
@@ -181,7 +181,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J16_card_zoom_starts_its_native_routine_and_shows_a_card()
+		public void Card_zoom_starts_its_native_routine_and_shows_a_card()
 		{
 			GameObject zoom = new GameObject("CardZoom");
 			RenritoInstantiator renrito = zoom.AddComponent<RenritoInstantiator>();

@@ -12,7 +12,7 @@ namespace Game.Tests
 	public class BootTests : HostReset
 	{
 		[Fact]
-		public void J1_boot_sends_awake_and_steps_the_intro_until_it_ends()
+		public void Boot_sends_awake_and_steps_the_intro_until_it_ends()
 		{
 			GameObject bootObject = new GameObject("Bootstrap");
 			Bootstrap bootstrap = bootObject.AddComponent<Bootstrap>();
@@ -69,7 +69,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J2_exit_runs_the_native_command_and_hands_back_its_exception()
+		public void Exit_runs_the_native_command_and_hands_back_its_exception()
 		{
 			ExitApplication exit = new ExitApplication(true);
 			IntPtr step = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExitApplication._execute_d__3>.NativeClassPtr);

@@ -31,7 +31,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J34_start_runs_the_native_check_which_stays_refused_and_the_licence_dialog_buttons_reach_the_screen()
+		public void Start_runs_the_native_check_which_stays_refused_and_the_licence_dialog_buttons_reach_the_screen()
 		{
 			BoardgamesObbBehaviour obb = Screen(out ObbConfiguration settings, out Button retry, out Button exit);
 			IntPtr start = NativeHost.MethodOf<ObbBehaviour>("Start");

@@ -27,7 +27,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J19_the_hint_manager_and_a_hinter_hand_the_host_the_hint_to_show()
+		public void The_hint_manager_and_a_hinter_hand_the_host_the_hint_to_show()
 		{
 			HintManager manager = new GameObject("Board").AddComponent<HintManager>();
 			Hinter hinter = new GameObject("Piece").AddComponent<Hinter>();
@@ -79,7 +79,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J20_the_selectable_validator_gathers_the_on_screen_validator_and_sets_the_button()
+		public void The_selectable_validator_gathers_the_on_screen_validator_and_sets_the_button()
 		{
 			GameObject play = new GameObject("Play");
 			Button button = play.AddComponent<Button>();
@@ -130,7 +130,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J21_the_tutorial_renderer_shows_a_prompt_and_its_routine_runs_to_the_end()
+		public void The_tutorial_renderer_shows_a_prompt_and_its_routine_runs_to_the_end()
 		{
 			TutorialRenderer renderer = new GameObject("Tutorial").AddComponent<TutorialRenderer>();
 			IntPtr show = NativeHost.MethodOf<TutorialRenderer>("Show");

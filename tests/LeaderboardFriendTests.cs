@@ -14,7 +14,7 @@ using zen.src.menus.friendList;
 namespace Game.Tests
 {
 	/// <summary>
-	/// Leaderboards (J27) and friends (J28).
+	/// Leaderboards and friends.
 	/// </summary>
 	public class LeaderboardFriendTests : HostReset, IDisposable
 	{
@@ -49,7 +49,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J27_user_leaderboard_asks_the_game_server_and_fills_its_entries_and_window_from_the_reply()
+		public void User_leaderboard_asks_the_game_server_and_fills_its_entries_and_window_from_the_reply()
 		{
 			server.Answer("/GetUserRanks", body => Window);
 			IntPtr entryMade = NativeHost.MethodOf<LeaderBoardEntry>("_ctor");
@@ -124,7 +124,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J28_friend_game_fills_its_slots_shows_them_and_invites_and_removes_friends_natively()
+		public void Friend_game_fills_its_slots_shows_them_and_invites_and_removes_friends_natively()
 		{
 			RosterEntry friend = OnlineMenuTests.Native<RosterEntry>();
 			GameObject menu = new GameObject("FriendGame");

@@ -27,7 +27,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J22_the_level_bar_reads_the_players_level_the_challenge_view_transitions_and_a_challenge_event_is_made()
+		public void The_level_bar_reads_the_players_level_the_challenge_view_transitions_and_a_challenge_event_is_made()
 		{
 			GameObject hud = new GameObject("LevelBar");
 			LevelUtil levels = hud.AddComponent<LevelUtil>();
@@ -93,7 +93,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public unsafe void J23_the_game_object_loader_wakes_and_loads_its_asset_natively()
+		public unsafe void The_game_object_loader_wakes_and_loads_its_asset_natively()
 		{
 			GameObject scenery = new GameObject("Scenery");
 			GameObjectDynamicLoader loader = scenery.AddComponent<GameObjectDynamicLoader>();

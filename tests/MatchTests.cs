@@ -32,7 +32,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J7_the_match_found_natively_starts_an_offline_match_and_keeps_its_end_model()
+		public void The_match_found_natively_starts_an_offline_match_and_keeps_its_end_model()
 		{
 			MatchModel found = new GameObject("Match").AddComponent<MatchModel>();
 			Command start = Native<Command>();
@@ -112,7 +112,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J8_a_move_is_enqueued_natively_and_a_refusal_reaches_the_caller()
+		public void A_move_is_enqueued_natively_and_a_refusal_reaches_the_caller()
 		{
 			IntPtr enqueue = Method<PredictPlayQueue>("Enqueue_Public_Virtual_Final_New_Void_IGameMessage_0");
 			PredictPlayQueue queue = new PredictPlayQueue();
@@ -137,7 +137,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J9_a_sequence_is_built_natively_step_by_step_and_run_in_series_as_a_coroutine()
+		public void A_sequence_is_built_natively_step_by_step_and_run_in_series_as_a_coroutine()
 		{
 			Il2CppGeneric.List<Command> commands = new Il2CppGeneric.List<Command>();
 			commands.Add(Native<Command>());

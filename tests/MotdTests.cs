@@ -48,7 +48,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J3_motd_asks_the_game_server_and_takes_title_and_body_from_the_reply()
+		public void Motd_asks_the_game_server_and_takes_title_and_body_from_the_reply()
 		{
 			server.Answer("/GetMotd", body => string.Format(Reply, "Season two"));
 			GameObject menu = new GameObject("Menu");
@@ -110,7 +110,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J3_motd_button_marks_a_new_message_and_opens_the_panel_under_the_canvas()
+		public void Motd_button_marks_a_new_message_and_opens_the_panel_under_the_canvas()
 		{
 			GameObject prefab = new GameObject("MOTDPanelMirage");
 			prefab.AddComponent<RectTransform>();
@@ -185,7 +185,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J3_prefab_loader_waits_for_the_broadcast_content_and_hosts_the_panel_itself()
+		public void Prefab_loader_waits_for_the_broadcast_content_and_hosts_the_panel_itself()
 		{
 			BundledPrefabLoader loader = new GameObject("MOTDLoader").AddComponent<BundledPrefabLoader>();
 

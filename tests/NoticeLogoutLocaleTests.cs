@@ -30,7 +30,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J4_system_notice_becomes_a_native_command_and_its_behaviour_runs_natively()
+		public void System_notice_becomes_a_native_command_and_its_behaviour_runs_natively()
 		{
 			SystemMessage notice = new SystemMessage();
 			IntPtr fromMessage = NativeHost.MethodOf<SystemMessageCommand>("FromMessage");
@@ -71,7 +71,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J5_log_out_makes_the_native_command_with_its_confirmation_flag_and_the_dialog_logs_out()
+		public void Log_out_makes_the_native_command_with_its_confirmation_flag_and_the_dialog_logs_out()
 		{
 			IntPtr constructor = NativeHost.MethodOf<Logout>("_ctor_Public_Void_Boolean");
 			IntPtr step = NativeIterator<Logout._execute_d__2>(NativeHost.MethodOf<Logout>("execute"));
@@ -91,7 +91,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J6_language_menu_fills_on_enable_picks_and_confirms_a_locale_and_switches_natively()
+		public void Language_menu_fills_on_enable_picks_and_confirms_a_locale_and_switches_natively()
 		{
 			GameObject menu = new GameObject("Language");
 			ChangeLocale change = menu.AddComponent<ChangeLocale>();

@@ -20,7 +20,7 @@ using zen.src.notifications;
 namespace Game.Tests
 {
 	/// <summary>
-	/// Casual queue and queues (J24), play-by-mail (J25), continue, reconnect and resign (J26).
+	/// Casual queue and queues, play-by-mail, continue, reconnect and resign.
 	/// </summary>
 	public class OnlineMenuTests : HostReset
 	{
@@ -43,7 +43,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J24_casual_queue_dialog_shows_joins_hands_on_the_reply_and_leaves_and_the_popup_tells_the_queue_size()
+		public void Casual_queue_dialog_shows_joins_hands_on_the_reply_and_leaves_and_the_popup_tells_the_queue_size()
 		{
 			GameObject menu = new GameObject("CasualGameSelect");
 			CasualGameSelect dialog = menu.AddComponent<CasualGameSelect>();
@@ -99,7 +99,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J25_play_by_mail_runs_the_notifications_and_hands_requests_and_popups_their_values()
+		public void Play_by_mail_runs_the_notifications_and_hands_requests_and_popups_their_values()
 		{
 			GameObject menu = new GameObject("PBMNotifications");
 			PBMNotifications notifications = menu.AddComponent<PBMNotifications>();
@@ -139,7 +139,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J26_continue_button_checks_the_reconnectable_games_reconnect_and_resign_are_made_natively_and_the_match_rejoins()
+		public void Continue_button_checks_the_reconnectable_games_reconnect_and_resign_are_made_natively_and_the_match_rejoins()
 		{
 			GameObject menu = new GameObject("ContinueButton");
 			ContinueGameVisibility visibility = menu.AddComponent<ContinueGameVisibility>();

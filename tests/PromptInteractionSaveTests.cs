@@ -41,7 +41,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J10_the_prompt_command_runs_natively_and_the_renderer_shows_hides_and_takes_the_answer()
+		public void The_prompt_command_runs_natively_and_the_renderer_shows_hides_and_takes_the_answer()
 		{
 			SetPrompt message = Native<SetPrompt>();
 			SetPromptCommand command = new SetPromptCommand(message);
@@ -81,7 +81,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J11_an_opponent_interaction_effect_passed_through_the_host_is_recorded_on_the_model()
+		public void An_opponent_interaction_effect_passed_through_the_host_is_recorded_on_the_model()
 		{
 			EntityID piece = Native<EntityID>();
 			OpponentInteractionModel.DRAGGING_FLAVOR = "dragging";
@@ -100,7 +100,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J33_saves_are_listed_loaded_and_deleted_through_the_provider_on_the_scene()
+		public void Saves_are_listed_loaded_and_deleted_through_the_provider_on_the_scene()
 		{
 			GameObject saves = new GameObject("Saves");
 			SaveMetaDataProvider provider = saves.AddComponent<SaveMetaDataProvider>();

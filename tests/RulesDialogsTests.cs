@@ -55,7 +55,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J31_rules_open_on_the_first_section_and_a_chosen_section_becomes_the_selected_row()
+		public void Rules_open_on_the_first_section_and_a_chosen_section_becomes_the_selected_row()
 		{
 			TableOfContentsView.Selected = null;
 			TableOfContentsView view = rulesView();
@@ -154,7 +154,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J32_a_multi_result_dialog_asks_shows_waits_and_hands_back_the_chosen_result()
+		public void A_multi_result_dialog_asks_shows_waits_and_hands_back_the_chosen_result()
 		{
 			MultiResultDialogInt dialog = new GameObject("PlayerCount").AddComponent<MultiResultDialogInt>();
 			MultiResultDialog<int>.ResultMapping two = new MultiResultDialog<int>.ResultMapping();

@@ -10,12 +10,12 @@ using static Game.Tests.BoardTests;
 namespace Game.Tests
 {
 	/// <summary>
-	/// Camera (J14), tap-and-hold info (J17) and the player and turn list (J18).
+	/// Camera, tap-and-hold info and the player and turn list.
 	/// </summary>
 	public class ViewTests : HostReset
 	{
 		[Fact]
-		public void J14_the_camera_starts_and_updates_on_the_engine_messages_moves_to_a_named_position_and_saves_and_loads_a_view()
+		public void The_camera_starts_and_updates_on_the_engine_messages_moves_to_a_named_position_and_saves_and_loads_a_view()
 		{
 			GameObject cameraObject = new GameObject("EnvironmentCamera");
 			EnvironmentCameraManager cameraManager = cameraObject.AddComponent<EnvironmentCameraManager>();
@@ -58,7 +58,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J17_a_held_piece_gets_an_info_view_with_its_text_placed_against_it()
+		public void A_held_piece_gets_an_info_view_with_its_text_placed_against_it()
 		{
 			GameObject pieceObject = new GameObject("Pawn");
 			ShowInfoViewOnTapAndHold tapAndHold = pieceObject.AddComponent<ShowInfoViewOnTapAndHold>();
@@ -93,7 +93,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J18_the_player_list_hands_the_host_its_rows_with_names_turn_and_dividers()
+		public void The_player_list_hands_the_host_its_rows_with_names_turn_and_dividers()
 		{
 			PlayerListRenderer list = new GameObject("Players").AddComponent<PlayerListRenderer>();
 			PlayerListRendererView row = new GameObject("Row").AddComponent<PlayerListRendererView>();

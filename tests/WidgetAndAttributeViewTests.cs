@@ -25,7 +25,7 @@ namespace Game.Tests
 	public class WidgetAndAttributeViewTests : HostReset
 	{
 		[Fact]
-		public void J35_show_spinner_shows_the_blocking_spinner_and_ends_once_its_show_state_is_entered_and_left()
+		public void Show_spinner_shows_the_blocking_spinner_and_ends_once_its_show_state_is_entered_and_left()
 		{
 			GameObject spinnerObject = new GameObject("Spinner");
 			ZenSpinner spinner = spinnerObject.AddComponent<ZenSpinner>();
@@ -149,7 +149,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void J36_a_name_made_for_an_entity_is_set_natively_and_its_renderer_redraws_natively()
+		public void A_name_made_for_an_entity_is_set_natively_and_its_renderer_redraws_natively()
 		{
 			EntityComponent entity = Native<EntityComponent>();
 			LocalizableText text = Native<LocalizableText>();

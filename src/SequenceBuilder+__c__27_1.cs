@@ -99,7 +99,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     SequenceBuilder.__c__27<T> __c__;
                     // An unset native field reads as zero and is returned as null, never as an
                     // empty wrapper.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         __c__ = null;
                     }
@@ -130,7 +130,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     IL2CPP.il2cpp_field_static_get_value(SequenceBuilder.__c__27<T>.NativeFieldInfoPtr___9__27_0, &intPtr);
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<Command, bool> result;
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         // A zero field means no delegate has been cached yet.
                         result = null;

@@ -97,7 +97,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     IntPtr intPtr2 = intPtr;
                     SequenceBuilder.__c__28<T> __c__;
                     // Zero means the field is unset, and null is returned.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         __c__ = null;
                     }
@@ -127,7 +127,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<Command, bool> result;
                     // A zero field maps to null rather than a wrapper around nothing.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -95,7 +95,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     IntPtr intPtr2 = intPtr;
                     SequenceBuilder.__c__31<T> __c__;
                     // A zero field is returned as null.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         __c__ = null;
                     }
@@ -126,7 +126,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<Command, bool> result;
                     // Zero means nothing has been cached.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

@@ -94,7 +94,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     IntPtr intPtr2 = intPtr;
                     SequenceBuilder.__c__32<T> __c__;
                     // A zero pointer is returned as null.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         __c__ = null;
                     }
@@ -125,7 +125,7 @@ using Array = System.Array; using Console = System.Console; using Enum = System.
                     IntPtr intPtr2 = intPtr;
                     Il2CppSystem.Func<Command, bool> result;
                     // Zero means no delegate is cached yet.
-                    if (intPtr2 == (IntPtr)0)
+                    if (intPtr2 == IntPtr.Zero)
                     {
                         result = null;
                     }

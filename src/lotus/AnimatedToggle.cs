@@ -100,7 +100,7 @@ namespace lotus
 				// constructed here.
 				IntPtr po = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimatedToggle.NativeFieldInfoPtr_onSelected)));
 				UnityEvent result;
-				if (po == (IntPtr)0)
+				if (po == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -140,7 +140,7 @@ namespace lotus
 			{
 				IntPtr po = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimatedToggle.NativeFieldInfoPtr_parent)));
 				AnimatedToggleGroup result;
-				if (po == (IntPtr)0)
+				if (po == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -163,7 +163,7 @@ namespace lotus
 			{
 				IntPtr po = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimatedToggle.NativeFieldInfoPtr_anim)));
 				Animator result;
-				if (po == (IntPtr)0)
+				if (po == IntPtr.Zero)
 				{
 					result = null;
 				}

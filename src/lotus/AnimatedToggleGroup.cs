@@ -75,7 +75,7 @@ namespace lotus
 			{
 				IntPtr po = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimatedToggleGroup.NativeFieldInfoPtr_toggles)));
 				Il2CppReferenceArray<AnimatedToggle> result;
-				if (po == (IntPtr)0)
+				if (po == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -100,7 +100,7 @@ namespace lotus
 			{
 				IntPtr po = *(IntPtr*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AnimatedToggleGroup.NativeFieldInfoPtr_selected)));
 				AnimatedToggle result;
-				if (po == (IntPtr)0)
+				if (po == IntPtr.Zero)
 				{
 					result = null;
 				}

@@ -29,7 +29,7 @@ namespace boardgames.attributes
                 solnerex.core.util.BoolUnityEvents result;
                 // A zero slot means the native field is unset, and it maps to null instead of a
                 // pooled wrapper.
-                if (*(nint*)num != (nint)0)
+                if (*(nint*)num != IntPtr.Zero)
                 {
                     nint intPtr = *(nint*)num;
                     result = Il2CppObjectPool.Get<solnerex.core.util.BoolUnityEvents>(intPtr);

@@ -69,7 +69,7 @@ namespace boardgames.match
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer maps to null. Any other value is wrapped through the object pool
 				// rather than by constructing a new wrapper.
-				return (num == (nint)0) ? null : Il2CppObjectPool.Get<lotus.UnitView>(num);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.UnitView>(num);
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace boardgames.match
 				IntPtr intPtr;
 				nint num = IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_get_CommittedPiece_Public_get_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (num == (nint)0) ? null : Il2CppObjectPool.Get<lotus.UnitView>(num);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.UnitView>(num);
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace boardgames.match
 				IntPtr intPtr;
 				nint num = IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_get_OriginContainer_Public_get_ContainerView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (num == (nint)0) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(num);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(num);
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace boardgames.match
 				IntPtr intPtr;
 				nint num = IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_get_DropTarget_Public_get_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (num == (nint)0) ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(num);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(num);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace boardgames.match
 				IntPtr intPtr;
 				nint num = IL2CPP.il2cpp_runtime_invoke(BoardgamePieceMonitor.NativeMethodInfoPtr_get_ValidTargets_Public_get_List_1_EntityID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return (num == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Canis.utils.ids.EntityID>>(num);
+				return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Canis.utils.ids.EntityID>>(num);
 			}
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776315, XrefRangeEnd = 776318, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -454,7 +454,7 @@ namespace boardgames.match
 				// The raw pointer is read first so that a zero value yields null without touching
 				// the object pool.
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<lotus.UnitView>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.UnitView>(intPtr2);
 			}
 			set
 			{
@@ -470,7 +470,7 @@ namespace boardgames.match
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoardgamePieceMonitor.NativeFieldInfoPtr_committedPiece));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<lotus.UnitView>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.UnitView>(intPtr2);
 			}
 			set
 			{
@@ -485,7 +485,7 @@ namespace boardgames.match
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoardgamePieceMonitor.NativeFieldInfoPtr_activePieceOrigin));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.ContainerView>(intPtr2);
 			}
 			set
 			{
@@ -504,7 +504,7 @@ namespace boardgames.match
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoardgamePieceMonitor.NativeFieldInfoPtr_dropTarget));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Canis.utils.ids.EntityID>(intPtr2);
 			}
 			set
 			{
@@ -523,7 +523,7 @@ namespace boardgames.match
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoardgamePieceMonitor.NativeFieldInfoPtr_validTargets));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Canis.utils.ids.EntityID>>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Canis.utils.ids.EntityID>>(intPtr2);
 			}
 			set
 			{
@@ -538,7 +538,7 @@ namespace boardgames.match
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoardgamePieceMonitor.NativeFieldInfoPtr_viewManager));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<lotus.ViewManager>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.ViewManager>(intPtr2);
 			}
 			set
 			{
@@ -553,7 +553,7 @@ namespace boardgames.match
 			{
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BoardgamePieceMonitor.NativeFieldInfoPtr_updateManager));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<lotus.UpdateManager>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<lotus.UpdateManager>(intPtr2);
 			}
 			set
 			{

@@ -28,7 +28,7 @@ namespace lotus.tutorials.commands
 				solnerex.core.eventTriggers.clientActions.ShowArrow result;
 				// A zero native reference maps to null instead of asking the pool to wrap an empty
 				// pointer.
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -87,7 +87,7 @@ namespace lotus.tutorials.commands
 			Il2CppSystem.Collections.IEnumerator result;
 			// A null native enumerator becomes null here; the queue running the command must
 			// handle that case.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -164,7 +164,7 @@ namespace lotus.tutorials.commands
 					Il2CppSystem.Object result;
 					// Current may legitimately be null between steps, so null maps to null rather
 					// than a wrapper.
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -196,7 +196,7 @@ namespace lotus.tutorials.commands
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
-					if (intPtr == (IntPtr)0)
+					if (intPtr == IntPtr.Zero)
 					{
 						result = null;
 					}
@@ -239,7 +239,7 @@ namespace lotus.tutorials.commands
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShowArrowCommand._execute_d__2.NativeFieldInfoPtr___2__current);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Il2CppSystem.Object result;
-					if (intPtr2 == (IntPtr)0)
+					if (intPtr2 == IntPtr.Zero)
 					{
 						result = null;
 					}

@@ -32,7 +32,7 @@ namespace zen.src.menus
 				IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(GamesListErrorDialog.NativeFieldInfoPtr_gameList);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				TMP_Text text;
-				if (intPtr2 == (IntPtr)0)
+				if (intPtr2 == IntPtr.Zero)
 				{
 					text = null;
 				}
@@ -65,7 +65,7 @@ namespace zen.src.menus
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			GamesListErrorDialog gamesListErrorDialog;
-			if (intPtr2 == (IntPtr)0)
+			if (intPtr2 == IntPtr.Zero)
 			{
 				gamesListErrorDialog = null;
 			}

@@ -68,7 +68,7 @@ public class ReconnectData : Il2CppSystem.Object
             Canis.utils.ids.GameID result;
             // A zero pointer means the native field holds null, so null is returned instead of a
             // wrapper.
-            if (num2 == (nint)0)
+            if (num2 == nint.Zero)
             {
                 result = null;
             }
@@ -112,7 +112,7 @@ public class ReconnectData : Il2CppSystem.Object
             nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReconnectData.NativeFieldInfoPtr_names));
             nint num2 = *(nint*)num;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Canis.messages.AccountIDUsername> result;
-            if (num2 == (nint)0)
+            if (num2 == nint.Zero)
             {
                 result = null;
             }
@@ -138,7 +138,7 @@ public class ReconnectData : Il2CppSystem.Object
             nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReconnectData.NativeFieldInfoPtr_currentTurnPlayer));
             nint num2 = *(nint*)num;
             Canis.utils.ids.AccountID result;
-            if (num2 == (nint)0)
+            if (num2 == nint.Zero)
             {
                 result = null;
             }
@@ -195,7 +195,7 @@ public class ReconnectData : Il2CppSystem.Object
             nint num = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ReconnectData.NativeFieldInfoPtr_options));
             nint num2 = *(nint*)num;
             Il2CppSystem.Collections.Generic.Dictionary<string, string> result;
-            if (num2 == (nint)0)
+            if (num2 == nint.Zero)
             {
                 result = null;
             }

@@ -152,7 +152,7 @@ namespace zen.src.match.sequences.zenCommands
             Il2CppSystem.Collections.Generic.IEnumerator<solnerex.core.commands.Command> result;
             // A zero pointer from the native side maps to a managed null instead of a wrapper
             // around address zero.
-            if (returned == (IntPtr)0)
+            if (returned == IntPtr.Zero)
             {
                 result = null;
             }
@@ -184,7 +184,7 @@ namespace zen.src.match.sequences.zenCommands
             Il2CppSystem.Collections.IEnumerator result;
             // Null handling follows the same rule as the typed enumerator: zero becomes null,
             // anything else is wrapped.
-            if (returned == (IntPtr)0)
+            if (returned == IntPtr.Zero)
             {
                 result = null;
             }
@@ -211,7 +211,7 @@ namespace zen.src.match.sequences.zenCommands
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr objectPtr = returned;
             Il2CppSystem.Collections.IEnumerator result;
-            if (returned == (IntPtr)0)
+            if (returned == IntPtr.Zero)
             {
                 result = null;
             }
@@ -241,7 +241,7 @@ namespace zen.src.match.sequences.zenCommands
             UnityEngine.Coroutine result;
             // A null result means the native side returned no coroutine handle, so callers
             // yielding on it must allow for null.
-            if (returned == (IntPtr)0)
+            if (returned == IntPtr.Zero)
             {
                 result = null;
             }

@@ -37,7 +37,7 @@ namespace zen.src.zen.match.renderer
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero return becomes null. Otherwise a wrapper is taken from the object pool
 			// instead of being built directly.
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -59,7 +59,7 @@ namespace zen.src.zen.match.renderer
 				// and a zero pointer comes back as null rather than as a wrapper.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AspectRatioAnimator.NativeFieldInfoPtr_animator));
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<global::UnityEngine.Animator>(intPtr2);
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::UnityEngine.Animator>(intPtr2);
 			}
 			set
 			{
@@ -160,7 +160,7 @@ namespace zen.src.zen.match.renderer
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AspectRatioAnimator._PreScreenResize_d__2.NativeFieldInfoPtr___2__current));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 				set
 				{
@@ -210,7 +210,7 @@ namespace zen.src.zen.match.renderer
 					IntPtr intPtr;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(obj, (IntPtr)obj2, (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
 
@@ -236,7 +236,7 @@ namespace zen.src.zen.match.renderer
 					IntPtr intPtr;
 					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(obj, (IntPtr)obj2, (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
 				}
 			}
 

@@ -208,7 +208,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Getters take no arguments, so null is passed in place of an argument array. The
             // result is a boxed object pointer, not the raw value.
-            var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_get_touchDevice_Private_get_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_get_touchDevice_Private_get_Boolean_0, Pointer, null, out var exc);
             // Any exception thrown on the native side comes back through exc and is rethrown here
             // as a managed exception. This has to happen before the result is unboxed, because the
             // result may not be valid when an exception was thrown.
@@ -225,7 +225,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_get_disableSelections_Public_get_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_get_disableSelections_Public_get_Boolean_0, Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
         }
@@ -237,7 +237,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_get_LastPress_Public_get_Press_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_get_LastPress_Public_get_Press_0, Pointer, null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means the native property returned null. Any other pointer is looked
             // up in the object pool, so the same native Press can come back as an already existing
@@ -254,7 +254,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe void OnDrawGizmosSelected()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -267,7 +267,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_Start_Private_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_Start_Private_Void_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -280,7 +280,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         // methods take exactly one.
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_AddInputHandler_Public_Void_IZenInputHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_AddInputHandler_Public_Void_IZenInputHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -294,7 +294,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         // pointer.
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_RemoveInputHandler_Public_Void_IZenInputHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_RemoveInputHandler_Public_Void_IZenInputHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -305,7 +305,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_AddHoverHandler_Public_Void_IZenHoverHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_AddHoverHandler_Public_Void_IZenHoverHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -316,7 +316,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_RemoveHoverHandler_Public_Void_IZenHoverHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_RemoveHoverHandler_Public_Void_IZenHoverHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -327,7 +327,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_AddScrollHandler_Public_Void_IZenScrollHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_AddScrollHandler_Public_Void_IZenScrollHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -338,7 +338,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_RemoveScrollHandler_Public_Void_IZenScrollHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_RemoveScrollHandler_Public_Void_IZenScrollHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -349,7 +349,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_AddDragHandler_Public_Void_IZenDragHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_AddDragHandler_Public_Void_IZenDragHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -360,7 +360,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)handler);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_RemoveDragHandler_Public_Void_IZenDragHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_RemoveDragHandler_Public_Void_IZenDragHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -377,7 +377,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IntPtr* intPtrPtr = stackalloc IntPtr[2 * IntPtr.Size];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)a);
         ((IntPtr*)intPtrPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)b);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_priorityHandler_Private_Int32_IZenInputHandler_IZenInputHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_priorityHandler_Private_Int32_IZenInputHandler_IZenInputHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The comparison result comes back boxed, so it is unboxed and read as a 32-bit int.
         return *(int*)(IL2CPP.il2cpp_object_unbox(value));
@@ -397,7 +397,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IntPtr* intPtrPtr = stackalloc IntPtr[2 * IntPtr.Size];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)a);
         ((IntPtr*)intPtrPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)b);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_dragPriorityHandler_Private_Int32_IZenDragHandler_IZenDragHandler_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_dragPriorityHandler_Private_Int32_IZenDragHandler_IZenDragHandler_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(IL2CPP.il2cpp_object_unbox(value));
     }
@@ -411,7 +411,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_Update_Private_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_Update_Private_Void_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -426,7 +426,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtrPtr = stackalloc IntPtr[1];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.Il2CppObjectBaseToPtr(press);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_PressIsDrag_Private_Boolean_Press_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_PressIsDrag_Private_Boolean_Press_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
     }
@@ -440,7 +440,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe float DragAngle()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_DragAngle_Public_Single_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_DragAngle_Public_Single_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*)(IL2CPP.il2cpp_object_unbox(value));
     }
@@ -454,7 +454,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe bool isMouseMoving()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_isMouseMoving_Private_Boolean_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_isMouseMoving_Private_Boolean_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
     }
@@ -466,7 +466,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe void cancelHover()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_cancelHover_Private_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_cancelHover_Private_Void_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -478,7 +478,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe void doHoverLogic()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_doHoverLogic_Private_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_doHoverLogic_Private_Void_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -491,7 +491,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     public unsafe void doScrollLogic()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_doScrollLogic_Private_Void_0), ((Il2CppObjectBase)this).Pointer, null, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_doScrollLogic_Private_Void_0, Pointer, null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -507,7 +507,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IntPtr* intPtrPtr = stackalloc IntPtr[2 * IntPtr.Size];
         ((IntPtr*)intPtrPtr)[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(hit));
         ((IntPtr*)intPtrPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(ped);
-        var value = IL2CPP.il2cpp_runtime_invoke(((IntPtr)(void*)ZenClickAndDrag.NativeMethodInfoPtr_uiObjectIsInFrontOfEntityViews_Private_Boolean_Nullable_1_InputHit_PointerEventData_0), ((Il2CppObjectBase)this).Pointer, (void**)intPtrPtr, out var exc);
+        var value = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_uiObjectIsInFrontOfEntityViews_Private_Boolean_Nullable_1_InputHit_PointerEventData_0, Pointer, (void**)intPtrPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(value));
     }

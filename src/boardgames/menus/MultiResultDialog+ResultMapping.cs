@@ -87,13 +87,13 @@ public partial class MultiResultDialog<T>
             // string. Changing the returned string does not change the native object.
             get =>
                 IL2CPP.Il2CppStringToManaged(
-                    *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                    *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                              (int)IL2CPP.il2cpp_field_get_offset(
                                  MultiResultDialog<T>.ResultMapping
                                      .NativeFieldInfoPtr_LabelText)));
             set
             {
-                var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through the GC write barrier so the native collector sees the new string
                 // reference. A raw pointer store could let the string be collected while still
                 // referenced.
@@ -112,7 +112,7 @@ public partial class MultiResultDialog<T>
         /// </summary>
         public unsafe T Result =>
             IL2CPP.PointerToValueGeneric<T>(
-                (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                 (int)IL2CPP.il2cpp_field_get_offset(
                     MultiResultDialog<T>.ResultMapping
                         .NativeFieldInfoPtr_Result), true, false);

@@ -112,7 +112,7 @@ public partial class MultiResultDialog<T>
 
         // Fails early with an exception if this proxy has no native object, before any argument is
         // marshalled.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex;
         // Argument order must match the native signature: message first, then the array.
         var ptr = stackalloc IntPtr[2]
@@ -125,7 +125,7 @@ public partial class MultiResultDialog<T>
         var num1 = IL2CPP.il2cpp_runtime_invoke(
             MultiResultDialog<T>
                 .NativeMethodInfoPtr_WithMessage_Public_MultiResultDialog_1_T_String_Il2CppReferenceArray_1_ResultMapping_T_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
 
         var num2 = num1;
@@ -139,42 +139,42 @@ public partial class MultiResultDialog<T>
         XrefRangeEnd = 775725)]
     public unsafe void Event_Cancel()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex;
         IL2CPP.il2cpp_runtime_invoke(
             MultiResultDialog<T>.NativeMethodInfoPtr_Event_Cancel_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
     [CallerCount(0)]
     public virtual unsafe void clearResult()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex;
         // Resolved against the object's runtime class, so an override in a native subclass is the
         // one that runs.
         IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+                IL2CPP.Il2CppObjectBaseToPtr(this),
                 MultiResultDialog<T>
                     .NativeMethodInfoPtr_clearResult_Protected_Abstract_Virtual_New_Void_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
     [CallerCount(0)]
     public virtual unsafe bool isDialogResolved()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex;
         // Virtual dispatch as in clearResult. The boxed bool is unboxed and read as a single byte.
         var num = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+                IL2CPP.Il2CppObjectBaseToPtr(this),
                 MultiResultDialog<T>
                     .NativeMethodInfoPtr_isDialogResolved_Protected_Abstract_Virtual_New_Boolean_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
             out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
 
@@ -185,15 +185,15 @@ public partial class MultiResultDialog<T>
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0)]
     public override unsafe Il2CppSystem.Collections.IEnumerator Show()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex;
         // Dispatches virtually to the runtime class's Show. The coroutine it returns is null when
         // the native call returns zero.
         var num = IL2CPP.il2cpp_runtime_invoke(
             IL2CPP.il2cpp_object_get_virtual_method(
-                IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this),
+                IL2CPP.Il2CppObjectBaseToPtr(this),
                 MultiResultDialog<T>.NativeMethodInfoPtr_Show_Public_Virtual_IEnumerator_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
 
         var nullablePointer = num;
@@ -207,11 +207,11 @@ public partial class MultiResultDialog<T>
         XrefRangeEnd = 775730)]
     public unsafe Il2CppSystem.Collections.IEnumerator WaitUntilResolved()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex;
         var num = IL2CPP.il2cpp_runtime_invoke(
             MultiResultDialog<T>.NativeMethodInfoPtr_WaitUntilResolved_Public_IEnumerator_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
 
         var nullablePointer = num;
@@ -231,7 +231,7 @@ public partial class MultiResultDialog<T>
         nint ex;
         IL2CPP.il2cpp_runtime_invoke(
             MultiResultDialog<T>.NativeMethodInfoPtr__ctor_Protected_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -240,11 +240,11 @@ public partial class MultiResultDialog<T>
         XrefRangeEnd = 775735)]
     public unsafe Il2CppSystem.Collections.IEnumerator __n__0()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex;
         var num = IL2CPP.il2cpp_runtime_invoke(
             MultiResultDialog<T>.NativeMethodInfoPtr___n__0_Private_IEnumerator_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out ex);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
 
         var nullablePointer = num;
@@ -276,7 +276,7 @@ public partial class MultiResultDialog<T>
     {
         get
         {
-            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the TMP_Text reference at the field's offset. A zero value comes back as null.
             var pointer2 = *(IntPtr*)((IntPtr)pointer1 +
                                       (int)IL2CPP.il2cpp_field_get_offset(
@@ -288,7 +288,7 @@ public partial class MultiResultDialog<T>
         }
         set
         {
-            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Every reference-field setter in this class writes through the GC write barrier.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
                 (IntPtr)((byte*)(void*)pointer +
@@ -302,7 +302,7 @@ public partial class MultiResultDialog<T>
     {
         get
         {
-            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var pointer2 = *(IntPtr*)((IntPtr)pointer1 +
                                       (int)IL2CPP.il2cpp_field_get_offset(
                                           MultiResultDialog<T>
@@ -313,7 +313,7 @@ public partial class MultiResultDialog<T>
         }
         set
         {
-            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
                 (IntPtr)((byte*)(void*)pointer +
                          (int)IL2CPP.il2cpp_field_get_offset(
@@ -326,7 +326,7 @@ public partial class MultiResultDialog<T>
     {
         get
         {
-            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var pointer2 = *(IntPtr*)((IntPtr)pointer1 +
                                       (int)IL2CPP.il2cpp_field_get_offset(
                                           MultiResultDialog<T>
@@ -337,7 +337,7 @@ public partial class MultiResultDialog<T>
         }
         set
         {
-            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
                 (IntPtr)((byte*)(void*)pointer +
                          (int)IL2CPP.il2cpp_field_get_offset(
@@ -351,7 +351,7 @@ public partial class MultiResultDialog<T>
         get
         {
             var num =
-                (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+                (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                          (int)IL2CPP.il2cpp_field_get_offset(
                              MultiResultDialog<T>.NativeFieldInfoPtr_wasCanceled));
             // Reads the stored byte and treats any non-zero value as true.
@@ -359,7 +359,7 @@ public partial class MultiResultDialog<T>
         }
         set
         {
-            *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+            *(bool*)((IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                               (int)IL2CPP.il2cpp_field_get_offset(
                                   MultiResultDialog<T>
                                       .NativeFieldInfoPtr_wasCanceled))) =
@@ -371,7 +371,7 @@ public partial class MultiResultDialog<T>
     {
         get
         {
-            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var pointer2 = *(IntPtr*)((IntPtr)pointer1 +
                                       (int)IL2CPP.il2cpp_field_get_offset(
                                           MultiResultDialog<T>
@@ -382,7 +382,7 @@ public partial class MultiResultDialog<T>
         }
         set
         {
-            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer,
                 (IntPtr)((byte*)(void*)pointer +
                          (int)IL2CPP.il2cpp_field_get_offset(
@@ -395,7 +395,7 @@ public partial class MultiResultDialog<T>
     {
         // Read-only here. The result is only meaningful when wasCanceled is false.
         get => IL2CPP.PointerToValueGeneric<T>(
-            (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) +
+            (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                      (int)IL2CPP.il2cpp_field_get_offset(
                          MultiResultDialog<T>.NativeFieldInfoPtr_Result)), true, false);
     }

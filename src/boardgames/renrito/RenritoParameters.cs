@@ -22,7 +22,7 @@ public class RenritoParameters : MonoBehaviour
         [CallerCount(0)]
         get
         {
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenritoPrefab_Public_get_RenritoText_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RenritoPrefab_Public_get_RenritoText_0, Pointer, null, out var exc);
             // A native exception is rethrown here as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr obj = intPtr;
@@ -48,7 +48,7 @@ public class RenritoParameters : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenritoParameters>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -66,12 +66,12 @@ public class RenritoParameters : MonoBehaviour
         {
             // Reads the field straight from the object's memory at its runtime offset, without
             // running the native getter.
-            IntPtr intPtr = *(IntPtr*)(void*)(((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renritoPrefab));
+            IntPtr intPtr = *(IntPtr*)(void*)(Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renritoPrefab));
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RenritoText>(intPtr);
         }
         set
         {
-            IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+            IntPtr pointer = Pointer;
             // Stores through the GC write barrier, not a raw write, so the native collector sees
             // the new reference. A null value stores a zero pointer.
             IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_renritoPrefab)), ((Il2CppObjectBase?)(object)value)?.Pointer ?? IntPtr.Zero);

@@ -30,7 +30,7 @@ namespace  zen.analytics.messages
             __args[1] = IL2CPP.ManagedStringToIl2Cpp(game);
             // this(...) has already allocated the native object. This call runs its native
             // constructor on it with the challenge and the game name.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ChallengeDefinition_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)__args, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ChallengeDefinition_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
             // A native exception from the constructor is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -46,13 +46,13 @@ namespace  zen.analytics.messages
             get
             {
                 // The field is read at its runtime offset from the object's native address.
-                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventName));
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventName));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)ptr);
             }
 
             set
             {
-                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores go through the GC write barrier so the native collector tracks the new
                 // string reference held in this field.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eventName)), IL2CPP.ManagedStringToIl2Cpp(value));

@@ -59,8 +59,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // A method with no parameters receives a null argument array.
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_cancelDragHandler_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_cancelDragHandler_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -87,8 +86,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        var num = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_determinePressedView_Private_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        var num = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_determinePressedView_Private_UnitView_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         var num2 = num;
         // A zero native result means no view was pressed and maps to null. Otherwise the pool
@@ -102,8 +100,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_determineGesture_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_determineGesture_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -116,8 +113,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -146,8 +142,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_DisableClickAndDrag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_DisableClickAndDrag_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -190,8 +185,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_ClearDropped_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_ClearDropped_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -204,8 +198,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_ClearDragging_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_ClearDragging_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -236,8 +229,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_removeDragPosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_removeDragPosition_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -250,8 +242,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_DisableClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_DisableClick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -279,8 +270,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        void *ptr = null;
-        var num = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_InScreenBounds_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+        var num = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_InScreenBounds_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // True when the pointer lies within the screen, so off-screen input can be skipped.
         return *(bool*) IL2CPP.il2cpp_object_unbox(num);
@@ -296,8 +286,7 @@ public partial class ZenClickAndDrag : UnityEngine.MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
-            void *ptr = null;
-            var num = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_get_LastRaycastedScreenPoint_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exception);
+            var num = IL2CPP.il2cpp_runtime_invoke(ZenClickAndDrag.NativeMethodInfoPtr_get_LastRaycastedScreenPoint_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The Vector2 is copied out of the boxed result, so later raycasts do not change a
             // value already read.

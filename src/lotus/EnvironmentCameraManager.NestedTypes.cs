@@ -80,8 +80,7 @@ public partial class EnvironmentCameraManager : global::boardgames.camera.BaseCa
 		{
 			IntPtr ptr = default(IntPtr);
 			// The native constructor takes no parameters, so a null argument array is passed.
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager.PlatformCameraBoxAdjustment.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager.PlatformCameraBoxAdjustment.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			// Any exception thrown inside the native call is only reported through ptr. Without
 			// this check a native failure would be silently ignored and the object left
 			// half-built.
@@ -325,8 +324,7 @@ public partial class EnvironmentCameraManager : global::boardgames.camera.BaseCa
 		{
 			IntPtr ptr = default(IntPtr);
 			// Dispose takes no arguments, so the argument array is null.
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -336,8 +334,7 @@ public partial class EnvironmentCameraManager : global::boardgames.camera.BaseCa
 		{
 			IntPtr ptr = default(IntPtr);
 			// MoveNext takes no arguments, so the argument array is null.
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native invoke returns the bool result boxed, so the value must be unboxed before
 			// it can be read. Reading the returned pointer directly as a bool would read object
@@ -352,8 +349,7 @@ public partial class EnvironmentCameraManager : global::boardgames.camera.BaseCa
 			get
 			{
 				IntPtr ptr = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// The result is already checked for zero above, so this copy is passed on
 				// unchanged to the pool lookup.
@@ -378,8 +374,7 @@ public partial class EnvironmentCameraManager : global::boardgames.camera.BaseCa
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr ptr = default(IntPtr);
-			IntPtr* intPtr = null;
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -390,8 +385,7 @@ public partial class EnvironmentCameraManager : global::boardgames.camera.BaseCa
 			get
 			{
 				IntPtr ptr = default(IntPtr);
-				IntPtr* intPtr = null;
-				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::lotus.EnvironmentCameraManager._LoadPosition_d__57.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				IntPtr intPtr3 = intPtr2;
 				global::Il2CppSystem.Object @object;

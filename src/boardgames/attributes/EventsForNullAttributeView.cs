@@ -55,11 +55,10 @@ namespace boardgames.attributes
         {
             // Throws early when the wrapper has no native object, before any invoke is attempted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint* args = null;
             nint exception;
             // The virtual lookup runs on the live object, so a native override in a subclass is
             // the one that runs.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_dirtyUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows any exception captured in the native call as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -69,9 +68,8 @@ namespace boardgames.attributes
         public unsafe EventsForNullAttributeView()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventsForNullAttributeView>.NativeClassPtr))
         {
-            nint* args = null;
             nint exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

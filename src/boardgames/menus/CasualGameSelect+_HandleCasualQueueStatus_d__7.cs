@@ -123,8 +123,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num;
-                nint* intPtr = null;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint num3 = num2;
                 Il2CppSystem.Object result;
@@ -152,8 +151,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num;
-                nint* intPtr = null;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint num3 = num2;
                 Il2CppSystem.Object result;
@@ -200,8 +198,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -215,8 +212,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The runtime returns the bool boxed, so it is unboxed and read here; a failed call
             // has already thrown above, so the box is not read in that case.
@@ -232,8 +228,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -122,8 +122,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num;
-                nint* intPtr = null;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint num3 = num2;
                 Il2CppSystem.Object result;
@@ -150,8 +149,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num;
-                nint* intPtr = null;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint num3 = num2;
                 Il2CppSystem.Object result;
@@ -197,8 +195,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -212,8 +209,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The boxed bool is unboxed only after any runtime exception has been raised.
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
@@ -228,8 +224,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

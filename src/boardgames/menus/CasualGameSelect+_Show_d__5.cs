@@ -102,8 +102,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num;
-                nint* intPtr = null;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint num3 = num2;
                 Il2CppSystem.Object result;
@@ -130,8 +129,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num;
-                nint* intPtr = null;
-                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+                nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 nint num3 = num2;
                 Il2CppSystem.Object result;
@@ -176,8 +174,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -191,8 +188,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The boxed bool is unboxed only after any runtime exception has been raised.
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
@@ -207,8 +203,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num;
-            nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -179,9 +179,8 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
-        nint* intPtr = null;
         // Show takes no arguments, so a null argument array is passed.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Show_Public_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Show_Public_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         // An exception thrown inside the runtime comes back through the out value and is raised
         // here as a managed exception, before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -209,8 +208,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
-        nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Hide_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Hide_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -253,8 +251,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
-        nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeaveCasualQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeaveCasualQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -268,8 +265,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
-        nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinCasualQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JoinCasualQueue_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -337,8 +333,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CasualGameSelect>.NativeClassPtr))
     {
         nint num;
-        nint* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -387,8 +382,7 @@ public partial class CasualGameSelect : zen.src.menus.DialogRenderer
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num;
-        nint* intPtr = null;
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         nint num3 = num2;
         Il2CppSystem.Collections.IEnumerator result;

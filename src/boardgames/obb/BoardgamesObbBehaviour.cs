@@ -120,12 +120,11 @@ public sealed class BoardgamesObbBehaviour : ObbBehaviour
     {
         // Event_HandleRetryRequest takes no arguments, so a null argument array is passed to the
         // invoke call.
-        IntPtr* ptr = null;
         // This call only checks that the wrapper still points at a native object and throws if it
         // does not; the result is discarded and the pointer is fetched again for the invoke.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native method returns nothing, so the returned pointer goes unused.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_HandleRetryRequest_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_HandleRetryRequest_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // Exceptions thrown inside the native method come back through exc and are raised here as
         // managed exceptions; dropping this line would silently swallow native failures.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -139,11 +138,10 @@ public sealed class BoardgamesObbBehaviour : ObbBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 773755, XrefRangeEnd = 773758, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Event_Retry()
     {
-        IntPtr* ptr = null;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The invoke uses the same null argument array as the other no-argument events, and its
         // return value is ignored.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Retry_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Retry_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -155,11 +153,10 @@ public sealed class BoardgamesObbBehaviour : ObbBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 773758, XrefRangeEnd = 773762, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Event_Exit()
     {
-        IntPtr* ptr = null;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The invoke is made on the native object behind this wrapper, and a native exception is
         // passed back through exc.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Exit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Event_Exit_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -167,9 +164,8 @@ public sealed class BoardgamesObbBehaviour : ObbBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 357467, RefRangeEnd = 357700, XrefRangeStart = 357467, XrefRangeEnd = 357700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe BoardgamesObbBehaviour(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BoardgamesObbBehaviour>.NativeClassPtr))
     {
-        IntPtr* ptr = null;
         // The native constructor takes no arguments, so the argument array is passed as null.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // Any exception thrown inside the native constructor is raised here as a managed
         // exception, after the native object has already been allocated.
         Il2CppException.RaiseExceptionIfNecessary(exc);

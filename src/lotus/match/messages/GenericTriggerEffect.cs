@@ -30,9 +30,8 @@ public class GenericTriggerEffect : Canis.messages.effect.EffectMessage
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GenericTriggerEffect>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		void** intPtr2 = null;
 		// The native constructor takes no arguments, hence the null argument array.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -63,10 +63,9 @@ public unsafe override Il2CppSystem.Collections.IEnumerator execute()
 	// call.
 	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	System.IntPtr exception;
-	IntPtr* ptr = null;
 	// Looks up the override on the object's actual native class before invoking, so a native
 	// subclass's execute runs rather than this class's own body.
-	IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+	IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_execute_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 	Il2CppException.RaiseExceptionIfNecessary(exception);
 	// The native enumerator is wrapped for managed callers; a zero result comes back as null.
 	return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(value) : null;
@@ -116,8 +115,7 @@ public unsafe void System_IDisposable_Dispose()
 {
 	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	System.IntPtr exception;
-	IntPtr* ptr = null;
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 	Il2CppException.RaiseExceptionIfNecessary(exception);
 }
 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 784076, XrefRangeEnd = 784081, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -126,8 +124,7 @@ public unsafe bool MoveNext()
 {
 	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	System.IntPtr exception;
-	IntPtr* ptr = null;
-	IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+	IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 	Il2CppException.RaiseExceptionIfNecessary(exception);
 	// MoveNext returns a boxed native bool, which is unboxed here; the result is false once the
 	// iterator has finished.
@@ -144,8 +141,7 @@ public unsafe Il2CppSystem.Object nl
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception;
-		IntPtr* ptr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
 	}
@@ -156,8 +152,7 @@ public unsafe void System_Collections_IEnumerator_Reset()
 {
 	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	System.IntPtr exception;
-	IntPtr* ptr = null;
-	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 	Il2CppException.RaiseExceptionIfNecessary(exception);
 }
 /// <summary>
@@ -171,8 +166,7 @@ public unsafe Il2CppSystem.Object nm
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr exception;
-		IntPtr* ptr = null;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(value) : null;
 	}

@@ -25,10 +25,9 @@ namespace zen.src.menus
         public unsafe ChangePasswordMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ChangePasswordMenu>.NativeClassPtr))
         {
             IntPtr exception;
-            void** arguments = null;
             // The native constructor takes no arguments, so null is passed; the chained pointer
             // constructor has already allocated the object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows any native exception as managed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

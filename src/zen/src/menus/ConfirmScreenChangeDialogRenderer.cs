@@ -130,10 +130,9 @@ namespace zen.src.menus
 				// native object, before any invoke is attempted.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** array = null;
 				// There are no arguments, so a null argument array is passed. Any native exception
 				// comes back through the out pointer, not as a managed throw.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				// Native exceptions are turned into managed ones here. Without this call a failure
 				// inside the native method would pass without notice.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -145,10 +144,9 @@ namespace zen.src.menus
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** array = null;
 				// Each call moves the native enumerator one step. The boxed result must be unboxed
 				// to read the bool, and false means the sequence has ended.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The return value comes back as a boxed native object, so it is unboxed and read
 				// as a bool from native memory.
@@ -163,8 +161,7 @@ namespace zen.src.menus
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr;
-					void** array = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
@@ -188,10 +185,9 @@ namespace zen.src.menus
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** array = null;
 				// Reset is forwarded to the native enumerator as it stands; whatever the native
 				// side does on this call reaches the caller through the exception check below.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -203,8 +199,7 @@ namespace zen.src.menus
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr;
-					void** array = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._show_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
@@ -334,8 +329,7 @@ namespace zen.src.menus
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** array = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -349,8 +343,7 @@ namespace zen.src.menus
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** array = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -363,8 +356,7 @@ namespace zen.src.menus
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr;
-					void** array = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
@@ -386,8 +378,7 @@ namespace zen.src.menus
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** array = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -399,8 +390,7 @@ namespace zen.src.menus
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr;
-					void** array = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer._waitForConfirmation_d__10.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr3 = intPtr2;
 					Il2CppSystem.Object result;
@@ -446,8 +436,7 @@ namespace zen.src.menus
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void** array = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_get_ConfirmationStatus_Public_get_Confirmation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_get_ConfirmationStatus_Public_get_Confirmation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The enum is read from the unboxed native value, so the managed enum must keep
 				// the same underlying type and member order as the native one.
@@ -464,8 +453,7 @@ namespace zen.src.menus
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_Confirm_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_Confirm_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -474,8 +462,7 @@ namespace zen.src.menus
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_Cancel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -490,10 +477,9 @@ namespace zen.src.menus
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void** array = null;
 			// The virtual lookup uses the object pointer without a null check; the NotNull call
 			// above has already thrown if the wrapper is empty.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_show_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_show_Protected_Virtual_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.IEnumerator result;
@@ -516,8 +502,7 @@ namespace zen.src.menus
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_waitForConfirmation_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr_waitForConfirmation_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			Il2CppSystem.Collections.IEnumerator result;
@@ -537,8 +522,7 @@ namespace zen.src.menus
 		public unsafe ConfirmScreenChangeDialogRenderer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfirmScreenChangeDialogRenderer>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConfirmScreenChangeDialogRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -81,8 +81,7 @@ namespace zen.src.menus
 		public unsafe GamesListErrorDialog() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GamesListErrorDialog>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GamesListErrorDialog.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GamesListErrorDialog.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

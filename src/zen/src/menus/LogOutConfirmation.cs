@@ -22,8 +22,7 @@ namespace zen.src.menus
 		{
 			IntPtr intPtr;
 			// LogOut takes no arguments, so a null argument array is passed.
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LogOutConfirmation.NativeMethodInfoPtr_LogOut_Public_Void_0, this.Pointer, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LogOutConfirmation.NativeMethodInfoPtr_LogOut_Public_Void_0, this.Pointer, null, out intPtr);
 			// Any exception raised by the native LogOut is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -33,8 +32,7 @@ namespace zen.src.menus
 		public unsafe LogOutConfirmation() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogOutConfirmation>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LogOutConfirmation.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LogOutConfirmation.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

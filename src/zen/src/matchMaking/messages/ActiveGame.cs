@@ -25,8 +25,7 @@ namespace zen.src.matchMaking.messages
         {
             IntPtr ptr;
             // The constructor takes no arguments, so a null argument array is passed.
-            IntPtr* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(ActiveGame.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
+            IL2CPP.il2cpp_runtime_invoke(ActiveGame.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Turns a native exception from the constructor into a managed one, so a failed
             // constructor does not go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

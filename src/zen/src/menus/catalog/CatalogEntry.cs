@@ -107,8 +107,7 @@ namespace zen.src.menus.catalog
         public unsafe CatalogEntry() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CatalogEntry>.NativeClassPtr))
         {
             // The native constructor takes no arguments, so a null argument array is passed.
-            void** args = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // Rethrows a native exception from the constructor as a managed one, so a failed
             // construction never yields a half-built object silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
